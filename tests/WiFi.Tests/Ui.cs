@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RobotStandIn;
+
+namespace WiFi.Tests
+{
+    /// <summary>
+    /// Drives the real forms as Program creates them, against one robot stand-in on 127.0.0.1.
+    /// </summary>
+    static class Ui
+    {
+        public static readonly string PodsCsv = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "pods.csv");
+        public static readonly Robot Robot = StartRobot();
+
+        static Robot StartRobot()
+        {
+            Robot robot = new Robot(PodsCsv);
+            robot.Start(2096);
+            return robot;
+        }
+
+        /// <summary>Puts the robot back at 14,4 with the pods of pods.csv and nothing lifted.</summary>
+        public static void ResetRobot()
+        {
+            Robot.X = 14; Robot.Y = 4; Robot.Plate = 0; Robot.PodOnPlate = 0; Robot.PodOrientation = 1; Robot.Status = 0;
+            Robot.OdsTestMode = false;
+            Robot.Pods.Clear();
+            foreach (var pod in new Robot(PodsCsv).Pods) Robot.Pods.Add(pod.Key, pod.Value);
+        }
+
+        public static T Get<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Set(Form form, string name, object value)
+        {
+            form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(form, value);
+        }
+
+        public static string Text(Form form, string name) { return Get<Control>(form, name).Text; }
+
+        public static void Type(Form form, string name, string text) { Get<Control>(form, name).Text = text; }
+
+        public static void Click(Form form, string name) { Get<Button>(form, name).PerformClick(); }
+
+        public static void Check(Form form, string name) { Get<RadioButton>(form, name).Checked = true; }
+
+        public static object Call(Form form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>Pumps the message loop until the condition holds or the time runs out.</summary>
+        public static bool WaitFor(Func<bool> condition, int seconds = 10)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                if (watch.Elapsed.TotalSeconds > seconds) return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        public static void Pump(int milliseconds) { WaitFor(() => false, 0); WaitFor(() => false, milliseconds / 1000); }
+
+        /// <summary>Opens the named form, types 127.0.0.1 and connects, as a user does.</summary>
+        public static Form Connect(string name)
+        {
+            ResetRobot();
+            Form form = Program.Forms(new[] { name }).Single();
+            form.Show();
+            Type(form, "textBox_ip", "127.0.0.1");
+            Type(form, "textBox_port", "2096");
+            Click(form, "button_socket_connect");
+            return form;
+        }
+
+        /// <summary>Lines the stand-in printed from now on, read when the returned function is called.</summary>
+        public static Func<List<string>> Printed()
+        {
+            int mark;
+            lock (Robot.Printed) mark = Robot.Printed.Count;
+            return () => { lock (Robot.Printed) return Robot.Printed.Skip(mark).ToList(); };
+        }
+    }
+}
