@@ -143,20 +143,24 @@ namespace WiFi
                         switch (StatusByte)
                         {
                             // A status frame is 32 bytes. It also marks the link alive for the
-                            // heartbeat timer, which clears is_bot_connected on every tick.
+                            // heartbeat timer, which clears is_bot_connected on every tick. It is
+                            // kept in CommBuffer for the Bot Status "Done" button.
                             case 0x07:      //response to status request
                                 byte[] sdata = new byte[32];
                                 System.Array.Copy(state.buffer, buffer_idx, sdata, 0, 32);
+                                System.Array.Copy(sdata, CommBuffer, 32);
                                 AppendTextBox(sdata);
                                 buffer_idx += 32;
                                 is_bot_connected = true;
                                 break;
                             case 0xff:      //response to Command
-                                // Byte 9 of a command reply must be zero, and byte 10 carries the
-                                // instance id being acknowledged. The 12-byte step is taken only
-                                // on a match.
+                                // Byte 9 of a command reply must be zero (success, which the
+                                // waiting buttons see as CommDataReceived), and byte 10 carries
+                                // the instance id being acknowledged. The 12-byte step is taken
+                                // only on a match.
                                 if (state.buffer[buffer_idx + 9] == 0)
                                 {
+                                    CommDataReceived = true;
                                     if (state.buffer[buffer_idx + 10] == sent_instance_id)
                                     {
                                         received_instance_id = sent_instance_id;
@@ -809,9 +813,9 @@ namespace WiFi
             {
                 if (e.ColumnIndex == 1)
                 {
-                    // This compares cell value objects by reference, not by the text they hold.
-                    // When it differs, the previous row's speed is copied down.
-                    if (!(dataGridView1.Rows[e.RowIndex - 1].Cells[1].Value == dataGridView1.Rows[e.RowIndex].Cells[1].Value))
+                    // When the Y value differs from the row above, the previous row's speed is
+                    // copied down.
+                    if (!Equals(dataGridView1.Rows[e.RowIndex - 1].Cells[1].Value, dataGridView1.Rows[e.RowIndex].Cells[1].Value))
                     {
                         dataGridView1.Rows[e.RowIndex].Cells[2].Value = dataGridView1.Rows[e.RowIndex - 1].Cells[2].Value;
                     }
@@ -1098,7 +1102,7 @@ namespace WiFi
             dataGridView1.Rows.Add();
             dataGridView1.Rows[0].Cells[2].Value = "1.0";
             dataGridView1.Rows[0].Cells[3].Value = "0";
-
+            dataGridView1.Rows[0].Cells[4].Value = "None";
         }
 
         private void btn_SaveSegments_Click(object sender, EventArgs e)
@@ -1162,9 +1166,8 @@ namespace WiFi
                     NW2.Cells[2].Value = "1.0";
                     NW2.Cells[3].Value = "0";
                     NW2.Cells[4].Value = "None";
-                    // The clone is inserted at the hovered row index minus one, or at 0 for the
-                    // first row.
-                    dataGridView1.Rows.Insert(mouseLocation.RowIndex == 0 ? 0 : mouseLocation.RowIndex - 1, NW2);
+                    // The clone is inserted at the hovered row index, just above that row.
+                    dataGridView1.Rows.Insert(mouseLocation.RowIndex, NW2);
                     break;
 
                 case "Remove":

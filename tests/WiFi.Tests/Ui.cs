@@ -19,6 +19,8 @@ namespace WiFi.Tests
 
         static Robot StartRobot()
         {
+            // segmnets.txt and podAuditData.csv go to the working directory.
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "WiFi.Tests")).FullName);
             Robot robot = new Robot(PodsCsv);
             robot.Start(2096);
             return robot;
@@ -69,7 +71,8 @@ namespace WiFi.Tests
             return true;
         }
 
-        public static void Pump(int milliseconds) { WaitFor(() => false, 0); WaitFor(() => false, milliseconds / 1000); }
+        /// <summary>Lets the form handle what came in, as a user's pause between clicks does.</summary>
+        public static void Pause() { WaitFor(() => false, 1); }
 
         /// <summary>Opens the named form, types 127.0.0.1 and connects, as a user does.</summary>
         public static Form Connect(string name)
