@@ -295,11 +295,15 @@ namespace WiFi
         /// </summary>
         public void AppendTextBox(byte[] value, int len)
         {
+            // The frame is handed to the UI thread without waiting, so the receive thread is not
+            // held while the UI thread sleeps in a camera read (each frame is its own copy). A
+            // frame still queued when the form closed is dropped.
             if (InvokeRequired)
             {
-                this.Invoke(new Action<byte[], int>(AppendTextBox), new object[] { value, len });
+                this.BeginInvoke(new Action<byte[], int>(AppendTextBox), new object[] { value, len });
                 return;
             }
+            if (IsDisposed) return;
 
             // Status frame layout: X and Y are uint32 at bytes 9 and 13, direction at 17, state at
             // 18, bot id as uint16 at 19, charge at 21, plate at 22, pod orientation at 23, pod id

@@ -78,6 +78,7 @@ namespace WiFi.Tests
         public static Form Connect(string name)
         {
             ResetRobot();
+            System.Threading.Thread.Sleep(300);   // the last form's heartbeat thread ends
             Form form = Program.Forms(new[] { name }).Single();
             form.Show();
             Type(form, "textBox_ip", "127.0.0.1");

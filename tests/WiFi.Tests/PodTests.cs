@@ -1,0 +1,205 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WiFi.Tests
+{
+    /// <summary>Pod Audit's jobs, run against the robot stand-in.</summary>
+    public class PodTests
+    {
+        static Form Connected()
+        {
+            Form form = Ui.Connect("pod");
+            Assert.True(Ui.WaitFor(() => Ui.Get<ProgressBar>(form, "progressBar_status").Value >= 30));
+            Assert.Equal("14", Ui.Text(form, "textBox_status_x"));
+            return form;
+        }
+
+        static string ReadCamera(Form form, string radio)
+        {
+            Ui.Check(form, radio);
+            Ui.Click(form, "button_read_camera");
+            Assert.Equal("SUCCESS", Ui.Text(form, "label_status"));
+            string shown = Ui.Text(form, "textBox_socket_rx");
+            Ui.Pause();
+            return shown;
+        }
+
+        /// <summary>Runs the audit on the columns given and returns the rows it added to podAuditData.csv.</summary>
+        static string[] Audit(Form form, string start, string left, string right)
+        {
+            string csv = Path.Combine(Directory.GetCurrentDirectory(), "podAuditData.csv");
+            File.Delete(csv);
+            Ui.Type(form, "txt_StartPosition", start);
+            Ui.Type(form, "txt_Left_Column", left);
+            Ui.Type(form, "txt_Right_Column", right);
+            Ui.Click(form, "btn_StartPodAudit");
+            Assert.True(Ui.WaitFor(() => Ui.Text(form, "lbl_AuditStatus") == "done with the audit!", 120));
+            return File.ReadAllLines(csv);
+        }
+
+        [Fact]
+        public void ConnectShowsStatusWithAGreenLink()
+        {
+            using (Form form = Connected())
+            {
+                Assert.True(Ui.WaitFor(() => Ui.Get<RadioButton>(form, "rb_status").BackColor == Color.Green));
+                Assert.Equal("4", Ui.Text(form, "textBox_status_y"));
+                Assert.Equal("1 - North", Ui.Text(form, "textBox_status_pod_ori"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void HeartbeatUntickedAtConnectLeavesTheLinkRedAndFieldsCleared()
+        {
+            ResetHeartbeatAfter(() =>
+            {
+                using (Form form = Program.Forms(new[] { "pod" }).Single())
+                {
+                    form.Show();
+                    Ui.Get<CheckBox>(form, "checkBox1_Heartbeat").Checked = false;
+                    Ui.Type(form, "textBox_ip", "127.0.0.1");
+                    Ui.Click(form, "button_socket_connect");
+                    Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_x") == "-"));
+                    Assert.Equal(Color.Red, Ui.Get<RadioButton>(form, "rb_status").BackColor);
+                    form.Close();
+                }
+            });
+        }
+
+        static void ResetHeartbeatAfter(System.Action test)
+        {
+            try { test(); } finally { HBThread.enable = 1; }
+        }
+
+        [Fact]
+        public void SendTypedPacketAndClear()
+        {
+            using (Form form = Connected())
+            {
+                Ui.Type(form, "textBox_socket_tx", "AA6700000000000400" + "21000000");   // lift pod 33
+                Ui.Click(form, "button_socket_send");
+                Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_pod_id") == "33"));
+                Ui.Type(form, "textBox_socket_rx", "FC: 1,2");
+                Ui.Click(form, "button_clear_textbox");
+                Assert.Equal("", Ui.Text(form, "textBox_socket_rx"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ReadCameraShowsVersionFloorAndCeiling()
+        {
+            using (Form form = Connected())
+            {
+                Assert.Equal("Camera Version: 01 00 02 00 07", ReadCamera(form, "radioButton1"));
+                Assert.Equal("FC: 14,4, 0, 0, 0", ReadCamera(form, "radioButton_camera_floor"));
+                Assert.Equal("Invalid Data 0x7E", ReadCamera(form, "radioButton_camera_ceiling"));
+                Ui.Robot.X = 15;
+                Assert.Equal("CC: 44,0,0,0", ReadCamera(form, "radioButton_camera_ceiling"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void LiftAndLowerThePod()
+        {
+            using (Form form = Connected())
+            {
+                Ui.Click(form, "button_lift_pod");
+                Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_plate_status") == "1 - Lifted"));
+                Assert.Equal("33", Ui.Text(form, "textBox_status_pod_id"));
+                Ui.Click(form, "button_drop_pod");
+                Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_plate_status") == "0 - Lowered"));
+                Assert.Equal("0", Ui.Text(form, "textBox_status_pod_id"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AuditDownTheAisleVisitsTheListedPodsThroughTheAisleLane()
+        {
+            using (Form form = Connected())
+            {
+                var printed = Ui.Printed();
+                // 12,6 is not beside the aisle and 13,5 is above the start: neither is visited.
+                string[] rows = Audit(form, "14,6", "13,6,34\r\n12,6,99\r\n13,5,33", "15,7,47");
+                Assert.Equal("(2/2)", Ui.Text(form, "label_progress"));
+                Assert.Equal(2, Ui.Get<ProgressBar>(form, "prg_Audit").Value);
+                Assert.Equal(new[] { "22 00 00 00", "2F 00 00 00" }, Payloads(printed(), "0x67"));   // lift 34, then 47
+                Assert.Equal(new[] {
+                    "02 0E 00 00 00 06 00 00 00 00 0A 00 00 0D 00 00 00 06 00 00 00 00 0A 00 00",
+                    "03 0E 00 00 00 06 00 00 00 00 0A 00 00 0E 00 00 00 07 00 00 00 00 0A 00 00 0F 00 00 00 07 00 00 00 00 0A 00 00" },
+                    Payloads(printed(), "0x66"));
+                Assert.Equal(new[] {
+                    "13,6,0,0,0,N/A,N/A,N/A,N/A", "13,6,0,0,0,34,0,0,0", "13,6,0,0,0,N/A,N/A,N/A,N/A", "13,6,0,0,0,34,0,0,0",
+                    "15,7,0,0,0,N/A,N/A,N/A,N/A", "15,7,0,0,0,47,0,0,0", "15,7,0,0,0,N/A,N/A,N/A,N/A", "15,7,0,0,0,47,0,0,0" }, rows);
+                Assert.Equal(47u, Ui.Robot.Pods["15,7"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AuditUpTheAisleVisitsHighestYFirstAndSkipsPodsBelowTheStart()
+        {
+            using (Form form = Connected())
+            {
+                var printed = Ui.Printed();
+                Ui.Check(form, "radioBtn_Upward");
+                Audit(form, "14,5", "13,5,33\r\n13,6,34", "15,4,44");
+                Assert.Equal(new[] { "21 00 00 00", "2C 00 00 00" }, Payloads(printed(), "0x67"));   // lift 33, then 44
+                Assert.Equal("(2/2)", Ui.Text(form, "label_progress"));
+                form.Close();
+            }
+        }
+
+        static string[] Payloads(List<string> printed, string cmd)
+        {
+            return printed.Where(l => l.StartsWith("<< cmd " + cmd)).Select(l => l.Substring(l.IndexOf("payload ") + 8)).ToArray();
+        }
+
+        [Fact]
+        public void AisleSegmentsTurnIntoTheLaneOnlyWhenTheRowChanges()
+        {
+            using (Form form = Program.Forms(new[] { "pod" }).Single())
+            {
+                var alongRow = (List<KeyValuePair<int, int>>)Ui.Call(form, "GetSegments", 14, 13, 4, 15, 4);
+                Assert.Equal(new[] { Pair(15, 4) }, alongRow);
+                var fromLane = (List<KeyValuePair<int, int>>)Ui.Call(form, "GetSegments", 14, 14, 4, 15, 8);
+                Assert.Equal(new[] { Pair(14, 8), Pair(15, 8) }, fromLane);
+                var fromSide = (List<KeyValuePair<int, int>>)Ui.Call(form, "GetSegments", 14, 13, 4, 15, 8);
+                Assert.Equal(new[] { Pair(14, 4), Pair(14, 8), Pair(15, 8) }, fromSide);
+            }
+        }
+
+        static KeyValuePair<int, int> Pair(int x, int y) { return new KeyValuePair<int, int>(x, y); }
+
+        [Fact]
+        public void CameraDecodingOfPositionPodIdOffsetsAngleAndInvalidData()
+        {
+            using (Form form = Program.Forms(new[] { "pod" }).Single())
+            {
+                form.Show();
+                // 11..16: 1,23,45 and 0,0,67; offsets 740 and 300; angle pi/2 in 4.12 fixed point (6434)
+                byte[] frame = new byte[26];
+                new byte[] { 1, 23, 45, 0, 0, 67, 740 / 256, 740 % 256, 300 / 256, 300 % 256, 6434 / 256, 6434 % 256 }.CopyTo(frame, 11);
+                Ui.Set(form, "camera_data", frame);
+                var floor = (Dictionary<string, string>)Ui.Call(form, "Update_floor_cam_data");
+                Assert.Equal(new[] { "1234", "6", "10", "-10", "270" }, new[] { floor["PosX"], floor["PosY"], floor["OffX"], floor["OffY"], floor["Angle"] });
+
+                new byte[] { 0, 0, 0, 0, 12, 34 }.CopyTo(frame, 11);
+                var ceiling = (Dictionary<string, string>)Ui.Call(form, "Update_ceiling_cam_data");
+                Assert.Equal(new[] { "1234", "10", "-10", "270" }, new[] { ceiling["PodID"], ceiling["OffX"], ceiling["OffY"], ceiling["Angle"] });
+
+                frame[11] = 0x7E;
+                Assert.Null(Ui.Call(form, "Update_floor_cam_data"));
+                Assert.Null(Ui.Call(form, "Update_ceiling_cam_data"));
+                Assert.Equal("Invalid Data 0x7E", Ui.Text(form, "textBox_socket_rx"));
+            }
+        }
+    }
+}
