@@ -208,17 +208,16 @@ namespace WiFi
 
                             case (byte)Command.SW_INFORM_COMM_RESULT:
                                 // Byte 9 is the result (0 means success) and byte 10 echoes the
-                                // instance id. Only a matching success advances k by the 12-byte
-                                // frame length. Otherwise k is unchanged and bytesRead is not
-                                // reduced.
+                                // instance id. A matching success is recorded; any reply advances
+                                // k by the 12-byte frame length, so the loop moves on.
                                 if (state.buffer[k + 9] == 0x0) // success
                                 {
                                     if (state.buffer[k + 10] == sent_instance_id)
                                     {
                                         received_instance_id = sent_instance_id;
-                                        k += 12;
                                     }
                                 }
+                                k += 12;
                                 break;
 
                             case (byte)Command.SW_CMD_CMPL_SUCC:

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -53,42 +54,52 @@ namespace WiFi.Tests
             }
         }
 
-        [Fact]
-        public void HeartbeatUntickedAtConnectLeavesTheLinkRedAndFieldsCleared()
+        /// <summary>Connects with Heartbeat unticked: no status frames come, so the link turns red.</summary>
+        static void WithoutHeartbeat(System.Action<Form> test)
         {
-            ResetHeartbeatAfter(() =>
+            using (Form form = Program.Forms(new[] { "pod" }).Single())
             {
-                using (Form form = Program.Forms(new[] { "pod" }).Single())
+                try
                 {
                     form.Show();
                     Ui.Get<CheckBox>(form, "checkBox1_Heartbeat").Checked = false;
                     Ui.Type(form, "textBox_ip", "127.0.0.1");
                     Ui.Click(form, "button_socket_connect");
-                    Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_x") == "-"));
-                    Assert.Equal(Color.Red, Ui.Get<RadioButton>(form, "rb_status").BackColor);
+                    test(form);
                     form.Close();
                 }
-            });
+                finally { HBThread.enable = 1; }
+            }
         }
 
-        static void ResetHeartbeatAfter(System.Action test)
+        [Fact]
+        public void HeartbeatUntickedAtConnectLeavesTheLinkRedAndFieldsCleared()
         {
-            try { test(); } finally { HBThread.enable = 1; }
+            WithoutHeartbeat(form =>
+            {
+                Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_x") == "-"));
+                Assert.Equal(Color.Red, Ui.Get<RadioButton>(form, "rb_status").BackColor);
+            });
         }
 
         [Fact]
         public void SendTypedPacketAndClear()
         {
-            using (Form form = Connected())
+            WithoutHeartbeat(form =>
             {
-                Ui.Type(form, "textBox_socket_tx", "AA6700000000000400" + "21000000");   // lift pod 33
+                var printed = Ui.Printed();
+                Ui.Type(form, "textBox_socket_tx", "AA6700000000050400" + "21000000");   // lift pod 33, id 05
                 Ui.Click(form, "button_socket_send");
-                Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_pod_id") == "33"));
+                Assert.True(Ui.WaitFor(() => printed().Contains("<< cmd 0x67 id 0x05 payload 21 00 00 00") && Ui.Robot.Plate == 1));
+                // The reply to an id the form is not waiting for is stepped over, not parsed forever.
+                System.TimeSpan cpu = Process.GetCurrentProcess().TotalProcessorTime;
+                Ui.Pause();
+                Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < System.TimeSpan.FromSeconds(0.5));
+
                 Ui.Type(form, "textBox_socket_rx", "FC: 1,2");
                 Ui.Click(form, "button_clear_textbox");
                 Assert.Equal("", Ui.Text(form, "textBox_socket_rx"));
-                form.Close();
-            }
+            });
         }
 
         [Fact]
