@@ -11,13 +11,7 @@ namespace WiFi.Tests
     /// <summary>Pod Audit's jobs, run against the robot stand-in.</summary>
     public class PodTests
     {
-        static Form Connected()
-        {
-            Form form = Ui.Connect("pod");
-            Assert.True(Ui.WaitFor(() => Ui.Get<ProgressBar>(form, "progressBar_status").Value >= 30));
-            Assert.Equal("14", Ui.Text(form, "textBox_status_x"));
-            return form;
-        }
+        static Form Connected() { return Ui.ConnectLive("pod"); }
 
         static string ReadCamera(Form form, string radio)
         {

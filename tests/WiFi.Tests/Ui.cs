@@ -87,6 +87,18 @@ namespace WiFi.Tests
             return form;
         }
 
+        /// <summary>
+        /// Connects a form with a Bot Status and waits for a few live ticks: each arms one more
+        /// receive, as in a user's first seconds.
+        /// </summary>
+        public static Form ConnectLive(string name)
+        {
+            Form form = Connect(name);
+            Xunit.Assert.True(WaitFor(() => Get<ProgressBar>(form, "progressBar_status").Value >= 30));
+            Xunit.Assert.Equal("14", Text(form, "textBox_status_x"));
+            return form;
+        }
+
         /// <summary>Lines the stand-in printed from now on, read when the returned function is called.</summary>
         public static Func<List<string>> Printed()
         {

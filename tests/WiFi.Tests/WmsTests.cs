@@ -9,14 +9,7 @@ namespace WiFi.Tests
     /// <summary>WMS Automation's jobs, run against the robot stand-in.</summary>
     public class WmsTests
     {
-        static Form Connected()
-        {
-            Form form = Ui.Connect("wms");
-            // A few live ticks: each arms one more receive, as after a user's first seconds.
-            Assert.True(Ui.WaitFor(() => Ui.Get<ProgressBar>(form, "progressBar_status").Value >= 30));
-            Assert.Equal("14", Ui.Text(form, "textBox_status_x"));
-            return form;
-        }
+        static Form Connected() { return Ui.ConnectLive("wms"); }
 
         static DataGridView Route(Form form, params string[][] rows)
         {
