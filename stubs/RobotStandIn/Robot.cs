@@ -188,6 +188,7 @@ namespace RobotStandIn
                 case 0x64: Status = 1; X = BitConverter.ToUInt32(pl, 0); Y = BitConverter.ToUInt32(pl, 4); break;
                 case 0x65: Status = 0; break;
                 case 0x66:   // move: segment count, then 12 bytes a segment (X, Y, acc, speed, dec, envelope)
+                    if (pl[0] == 0) break;   // no segments: the robot stays where it is
                     int last = 1 + (pl[0] - 1) * 12;
                     X = BitConverter.ToUInt32(pl, last);
                     Y = BitConverter.ToUInt32(pl, last + 4);

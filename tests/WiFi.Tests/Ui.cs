@@ -99,6 +99,22 @@ namespace WiFi.Tests
             return form;
         }
 
+        /// <summary>Closes each message box as it opens; the timer's Tag counts them.</summary>
+        public static Timer CloseMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 100, Tag = 0 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    box.Close();
+                    timer.Tag = (int)timer.Tag + 1;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         /// <summary>Lines the stand-in printed from now on, read when the returned function is called.</summary>
         public static Func<List<string>> Printed()
         {

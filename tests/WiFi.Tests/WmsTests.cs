@@ -192,6 +192,24 @@ namespace WiFi.Tests
         }
 
         [Fact]
+        public void RouteWarnsOfADiagonalRowAndGoesOn()
+        {
+            using (Form form = Connected())
+            {
+                Route(form, new[] { "14", "6", "1.0", "0", "None" }, new[] { "16", "7", "1.0", "0", "None" });
+                var printed = Ui.Printed();
+                using (Timer warnings = Ui.CloseMessageBoxes())
+                {
+                    Go(form);
+                    Assert.Equal(3, warnings.Tag);   // the row check, the position check, the segments
+                }
+                Assert.Matches("<< cmd 0x66 id 0x.. payload 00$", printed().Last(l => l.StartsWith("<< cmd 0x66")));
+                Assert.Equal(new uint[] { 14, 6 }, new[] { Ui.Robot.X, Ui.Robot.Y });
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void RouteRotateWrapsTheDirectionIntoOneToFour()
         {
             using (Form form = Connected())
