@@ -1006,8 +1006,8 @@ namespace WiFi
                 if (CommDataReceived)
                 {
                     CommDataReceived = false;
-                    // Here only the last two id bytes are used: 12 and 34 give 1234.
-                    textBox_read_pod_id.Text = (camera_data[15] * 100 + camera_data[16]).ToString();
+                    Dictionary<string, string> readValue = Update_ceiling_cam_data();
+                    textBox_read_pod_id.Text = readValue != null ? readValue["PodID"] : "failed";
                     break;
                 }
                 else

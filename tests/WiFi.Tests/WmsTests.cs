@@ -123,9 +123,15 @@ namespace WiFi.Tests
                 Assert.Equal("SUCCESS", Ui.Text(form, "label_status"));
                 Assert.Matches("<< cmd 0x18 id 0x.. payload 04", printed()[0]);   // soft ceiling
 
+                Ui.Robot.Pods["15,4"] = 123456;
                 Ui.Pause();
                 Ui.Click(form, "button_read_pod_id");
-                Assert.Equal("44", Ui.Text(form, "textBox_read_pod_id"));
+                Assert.Equal("123456", Ui.Text(form, "textBox_read_pod_id"));
+
+                Ui.Robot.X = 14;   // no pod at 14,4: the camera reports 0x7E
+                Ui.Pause();
+                Ui.Click(form, "button_read_pod_id");
+                Assert.Equal("failed", Ui.Text(form, "textBox_read_pod_id"));
                 form.Close();
             }
         }
