@@ -16,6 +16,7 @@ namespace WiFi
             Application.EnableVisualStyles();
             foreach (Form form in Forms(args))
             {
+                HBThread.enable = 0;   // each form begins with the heartbeat off, as when it runs alone
                 Application.Run(form);
             }
         }

@@ -11,7 +11,7 @@ namespace WiFi.Tests
     {
         static Form Connected()
         {
-            HBThread.enable = 0;   // Debug leaves the heartbeat as it finds it: off when it runs alone
+            HBThread.enable = 0;   // as Program.Main does before each form
             Form form = Ui.Connect("debug");
             Ui.Pause();
             return form;

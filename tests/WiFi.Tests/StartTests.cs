@@ -24,5 +24,19 @@ namespace WiFi.Tests
             Assert.IsType<frm_pod>(forms[0]);
             Assert.IsType<frm_debug>(forms[1]);
         }
+
+        [Fact]
+        public void EachFormBeginsWithTheHeartbeatOff()
+        {
+            HBThread.enable = 1;   // as Pod Audit's Connect leaves it with Heartbeat ticked
+            int seen = -1;
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) => { timer.Stop(); seen = HBThread.enable; Application.OpenForms[0].Close(); };
+                timer.Start();
+                Program.Main(new[] { "debug" });
+            }
+            Assert.Equal(0, seen);
+        }
     }
 }
