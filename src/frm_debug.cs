@@ -40,19 +40,14 @@ namespace WiFi
 
         /// <summary>
         /// The port text must parse as an integer, and the IP text must be a literal address
-        /// because no DNS lookup of it is done. Only ArgumentNullException is caught, so a failed
-        /// connection throws out of the handler.
+        /// because no DNS lookup of it is done. A failed connection is shown, its socket closed,
+        /// and Connect stays usable for another try.
         /// </summary>
         private void button_socket_connect_Click(object sender, EventArgs e)
         {
             IPHostEntry ipHostInfo = Dns.GetHostEntry(Dns.GetHostName());
             IPAddress ipAddress = IPAddress.Parse(textBox_ip.Text);  		
             IPEndPoint remoteEP = new IPEndPoint(ipAddress, Int32.Parse(textBox_port.Text));
-         
-            // The heartbeat thread starts before the connection attempt, whatever its result, and
-            // is given the IP text. It is stopped through HBThread.done when the form closes.
-            hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
-            hbthread.Start(textBox_ip.Text);
 
             try
             {
@@ -63,12 +58,23 @@ namespace WiFi
             {
                 MessageBox.Show(ane.ToString());
             }
+            catch (SocketException se)
+            {
+                sock.Close();
+                MessageBox.Show(se.ToString());
+                return;
+            }
+
+            // The heartbeat thread starts once connected and is given the IP text. It is stopped
+            // through HBThread.done when the form closes.
+            hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
+            hbthread.Start(textBox_ip.Text);
+
             // The button is disabled only after Connect returns, so a failed attempt leaves it
             // usable.
             button_socket_connect.Enabled = false;
 
-            // Receive is given the socket even if the connect step threw, and its errors only go
-            // to the console.
+            // Receive's errors only go to the console.
             Receive(sock);
 
             globals.g_user_ip = textBox_ip.Text;
@@ -94,8 +100,8 @@ namespace WiFi
         }
 
         /// <summary>
-        /// Re-arms BeginReceive before copying out of state.buffer. The next receive reuses that
-        /// same buffer, so the copies and the display below read it while it may be filling again.
+        /// Re-arms the receive before copying out of state.buffer. The next receive gets a state
+        /// and buffer of its own, so the copies and the display below read this chunk alone.
         /// </summary>
         private void ReceiveCallback(IAsyncResult ar)
         {
@@ -115,20 +121,25 @@ namespace WiFi
                     
                     state.sb.Append(Encoding.ASCII.GetString(state.buffer, 0, bytesRead));
                     // Get the rest of the data.
-                    client.BeginReceive(state.buffer, 0, 1024, SocketFlags.None, new AsyncCallback(ReceiveCallback), state);
+                    Receive(client);
                     
-                    // copy to comm buffer
-                    Array.Copy(state.buffer, 0, CommBuffer, 0, bytesRead);
-                    // CommBuffer2 captures only the first chunk after Comm2keep is cleared. Later
-                    // chunks only overwrite CommBuffer. button1_Click clears the flag so that the
-                    // ODS reply lands here.
-                    if (!Comm2keep)
+                    // A chunk whose last byte is the CRC of the bytes before it is copied to the
+                    // comm buffers and sets CommDataReceived here, as the waiting buttons hold
+                    // the UI thread that AppendTextBox needs.
+                    if (CalCrc(state.buffer, bytesRead - 1) == state.buffer[bytesRead - 1])
                     {
-                        Comm2keep = true;
-                        Array.Copy(state.buffer, 0, CommBuffer2, 0, bytesRead);
+                        // copy to comm buffer
+                        Array.Copy(state.buffer, 0, CommBuffer, 0, bytesRead);
+                        // CommBuffer2 captures only the first chunk after Comm2keep is cleared.
+                        // Later chunks only overwrite CommBuffer. button1_Click clears the flag so
+                        // that the ODS reply lands here.
+                        if (!Comm2keep)
+                        {
+                            Comm2keep = true;
+                            Array.Copy(state.buffer, 0, CommBuffer2, 0, bytesRead);
+                        }
+                        CommDataReceived = true;
                     }
-                    // This is set for any non-empty chunk, before the CRC check in AppendTextBox.
-                    CommDataReceived = true;
                     
                     // This call blocks the socket thread until the UI thread has logged the chunk.
                     AppendTextBox(state.buffer, bytesRead);
@@ -340,8 +351,9 @@ namespace WiFi
             textBox_socket_tx.Text = globals.Packet(Command.SW_P71_ROBOT_MOVE, texts);
             button_socket_send.PerformClick();
 
-            // This sleeps on the UI thread. The result therefore reflects only whether some chunk
-            // arrived within 800 ms, and AppendTextBox's Invoke waits until the sleep ends.
+            // This sleeps on the UI thread. The result therefore reflects only whether a chunk
+            // with a good CRC arrived within 800 ms of the send, and AppendTextBox's Invoke waits
+            // until the sleep ends.
             Thread.Sleep(800); //internal command timeout, need to wait
 
             if (CommDataReceived == true)
@@ -469,7 +481,14 @@ namespace WiFi
             array1.CopyTo(array2, 0);
 
             array2[array1.Length] = CalCrc(array1, array1.Length);
-			
+
+            if (sock == null || !sock.Connected)
+            {
+                MessageBox.Show("No Robot is connected!");
+                return;
+            }
+            // Each command waits for a reply of its own, so one left from before is cleared.
+            CommDataReceived = false;
 			sock.Send(array2);
         }
 

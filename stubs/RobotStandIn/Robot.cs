@@ -257,7 +257,7 @@ namespace RobotStandIn
             return d;
         }
 
-        private static byte[] Frame(byte type, byte id, byte[] payload)
+        public static byte[] Frame(byte type, byte id, byte[] payload)
         {
             List<byte> f = new List<byte> { 0xAA, type };
             f.AddRange(BitConverter.GetBytes((uint)DateTime.Now.TimeOfDay.TotalMilliseconds));

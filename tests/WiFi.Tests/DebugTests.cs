@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Sockets;
 using System.Windows.Forms;
+using RobotStandIn;
 using Xunit;
 
 namespace WiFi.Tests
@@ -52,6 +54,68 @@ namespace WiFi.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AFailedConnectLeavesConnectUsableAndCommandsWithoutARobotWarn()
+        {
+            HBThread.enable = 0;
+            using (Form form = Program.Forms(new[] { "debug" }).Single())
+            using (Timer boxes = Ui.CloseMessageBoxes())
+            {
+                form.Show();
+                Ui.Click(form, "button_socket_send");   // before any connect
+                Ui.Type(form, "textBox_ip", "127.0.0.1");
+                Ui.Type(form, "textBox_port", Ui.RefusedPort());
+                Ui.Click(form, "button_socket_connect");
+                Assert.True(Ui.Get<Button>(form, "button_socket_connect").Enabled);
+                Ui.Click(form, "button_move_done");   // after the refused connect
+                Assert.Equal("COMM FAILED", Ui.Text(form, "label_status"));
+                Assert.Equal(3, boxes.Tag);
+
+                Ui.Type(form, "textBox_port", "2096");   // another try reaches the robot
+                Ui.Click(form, "button_socket_connect");
+                Sent(form, "button_move_done", "0x27");
+                Assert.Equal("SUCCESS", Ui.Text(form, "label_status"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void RepliesAreLoggedFromTheirOwnBytesAndOnlyAGoodReplyAfterTheSendIsSuccess()
+        {
+            HBThread.enable = 0;
+            using (Form form = Program.Forms(new[] { "debug" }).Single())
+            {
+                form.Show();
+                using (Socket robot = Ui.PlayRobot(form))
+                {
+                    // Two replies back to back while the UI thread is busy: each line shows its own.
+                    byte[] first = Robot.Frame(0xFF, 1, new byte[] { 0, 1 }), second = Robot.Frame(0xFF, 2, new byte[] { 0, 2 });
+                    robot.Send(first);
+                    System.Threading.Thread.Sleep(300);
+                    robot.Send(second);
+                    System.Threading.Thread.Sleep(300);
+                    Assert.True(Ui.WaitFor(() => ((frm_debug)form).MessageCounter == 2));
+                    string[] lines = Ui.Text(form, "textBox_socket_rx").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    Assert.EndsWith(Hex(first) + "  | CRC: OK", lines[0]);
+                    Assert.EndsWith(Hex(second) + "  | CRC: OK", lines[1]);
+
+                    // Those replies came before MOV was sent, and MOV gets none.
+                    Ui.Click(form, "button_move_done");
+                    Assert.Equal("COMM FAILED", Ui.Text(form, "label_status"));
+
+                    byte[] badCrc = Robot.Frame(0xFF, 3, new byte[] { 0, 3 });
+                    badCrc[badCrc.Length - 1] ^= 0xFF;
+                    Ui.SendLater(robot, 300, badCrc);
+                    Ui.Click(form, "button_move_done");
+                    Assert.Equal("COMM FAILED", Ui.Text(form, "label_status"));
+                    Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_socket_rx").EndsWith("| CRC: Mismatch\r\n")));
+                }
+                form.Close();
+            }
+        }
+
+        static string Hex(byte[] bytes) { return BitConverter.ToString(bytes).Replace("-", " "); }
 
         [Fact]
         public void MoveSendsSpeedAndDistanceInTenThousandthsLittleEndian()

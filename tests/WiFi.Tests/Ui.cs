@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using RobotStandIn;
@@ -85,6 +87,37 @@ namespace WiFi.Tests
             Type(form, "textBox_port", "2096");
             Click(form, "button_socket_connect");
             return form;
+        }
+
+        /// <summary>
+        /// Connects the form to a robot that the test plays itself, on a port of its own: the
+        /// returned socket sends the form only what the test gives it.
+        /// </summary>
+        public static Socket PlayRobot(Form form)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Type(form, "textBox_ip", "127.0.0.1");
+            Type(form, "textBox_port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString());
+            Click(form, "button_socket_connect");
+            Socket robot = listener.AcceptSocket();
+            listener.Stop();
+            return robot;
+        }
+
+        /// <summary>Sends from the played robot after a while, as the UI thread waits in a click.</summary>
+        public static void SendLater(Socket robot, int milliseconds, byte[] bytes)
+        {
+            System.Threading.ThreadPool.QueueUserWorkItem(_ => { System.Threading.Thread.Sleep(milliseconds); robot.Send(bytes); });
+        }
+
+        /// <summary>A port on 127.0.0.1 where nothing listens, so a connect there is refused.</summary>
+        public static string RefusedPort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            listener.Stop();
+            return ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
         }
 
         /// <summary>
