@@ -96,10 +96,6 @@ namespace WiFi
             IPAddress ipAddress = IPAddress.Parse(textBox_ip.Text);
             IPEndPoint remoteEP = new IPEndPoint(ipAddress, int.Parse(textBox_port.Text));
 
-            // Start the heart beat thread
-            hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
-            hbthread.Start(textBox_ip.Text);
-
             // Connect to a remote device.  
             try
             {
@@ -114,10 +110,20 @@ namespace WiFi
             {
                 MessageBox.Show(ane.ToString());
             }
+            catch (SocketException se)
+            {
+                // The robot is unreachable: Connect stays usable for another try.
+                sock.Close();
+                MessageBox.Show(se.ToString());
+                return;
+            }
+
+            // Start the heart beat thread
+            hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
+            hbthread.Start(textBox_ip.Text);
 
             button_socket_connect.Enabled = false;
-            // Starts the first asynchronous read. Later reads are chained by ReceiveCallback and
-            // by each heartbeat tick.
+            // Starts the first asynchronous read. Later reads are chained by ReceiveCallback.
             Receive(sock);
             // CheckState converts to 1 when checked and 0 when unchecked.
             HBThread.enable = (int)checkBox1_Heartbeat.CheckState;           
@@ -166,9 +172,9 @@ namespace WiFi
                 {
                     // There might be more data, so store the data received so far.  
                     state.sb.Append(Encoding.ASCII.GetString(state.buffer, 0, bytesRead));
-                    // Get the rest of the data.  
-                    client.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0,
-                        new AsyncCallback(ReceiveCallback), state);
+                    // Get the rest of the data, in a state and buffer of its own, so this read is
+                    // parsed as it came.
+                    Receive(client);
 
                     // Frames start with 0xAA and are at least 10 bytes; a read that does not begin
                     // with one is dropped whole, with no search for a later 0xAA.
@@ -190,6 +196,7 @@ namespace WiFi
                             bytesRead = 0;
                             break;
                         }
+                        int frame_start = k;
 
                         // The byte after the 0xAA start byte selects the frame type and therefore
                         // its length.
@@ -208,8 +215,10 @@ namespace WiFi
 
                             case (byte)Command.SW_INFORM_COMM_RESULT:
                                 // Byte 9 is the result (0 means success) and byte 10 echoes the
-                                // instance id. A matching success is recorded; any reply advances
-                                // k by the 12-byte frame length, so the loop moves on.
+                                // instance id. A matching success is recorded. A matching failure
+                                // never completes, so it ends the audit's wait on the UI thread,
+                                // with commandComplete unset. Any reply advances k by the 12-byte
+                                // frame length, so the loop moves on.
                                 if (state.buffer[k + 9] == 0x0) // success
                                 {
                                     if (state.buffer[k + 10] == sent_instance_id)
@@ -217,16 +226,17 @@ namespace WiFi
                                         received_instance_id = sent_instance_id;
                                     }
                                 }
+                                else if (state.buffer[k + 10] == sent_instance_id)
+                                {
+                                    this.BeginInvoke(new Action(() => cmdComplete?.TrySetResult(false)));
+                                }
                                 k += 12;
                                 break;
 
                             case (byte)Command.SW_CMD_CMPL_SUCC:
-                                // Byte 9 must match the last sent instance id before the 13-byte
-                                // frame is skipped.
-                                if (state.buffer[k + 9] == sent_instance_id)
-                                {
-                                    k += 13;
-                                }
+                                // Byte 9 is an instance id; the 13-byte frame is skipped whatever
+                                // it is.
+                                k += 13;
                                 break;
 
                             case (byte)Command.SW_INFORM_CAMERA_INFO:
@@ -259,10 +269,9 @@ namespace WiFi
                                 break;
 
                         }
-                        // bytesRead counts down the bytes not yet parsed. It is only reduced when
-                        // at least k bytes remain.
-                        if (bytesRead >= k)
-                            bytesRead -= k;
+                        // bytesRead counts down the bytes not yet parsed, by the length of the
+                        // frame just stepped over.
+                        bytesRead -= k - frame_start;
 
                         
                     }
@@ -514,12 +523,12 @@ namespace WiFi
                 return null;
             }
 
-            Int32 podID = 0;
-            // The pod id is six bytes weighted 10^10, 10^8 down to 10^0. For example, five zero
-            // bytes followed by 33 give id 33.
+            Int64 podID = 0;
+            // The pod id is six bytes weighted 10^10, 10^8 down to 10^0, so it needs 64 bits. For
+            // example, five zero bytes followed by 33 give id 33.
             for (int i = 0; i < 6; i++)
             {
-                podID += (Int32)(camera_data[11 + i] * Math.Pow(10, 10 - i * 2));
+                podID += (Int64)(camera_data[11 + i] * Math.Pow(10, 10 - i * 2));
             }
             Int16 offx = (Int16)(camera_data[17] * 256 + camera_data[18]);
             offx -= 640;
@@ -561,7 +570,12 @@ namespace WiFi
             arr2 = new byte[arr.Length + 1];
             arr.CopyTo(arr2, 0);
             arr2[arr.Length] = CalCrc(arr, arr.Length);
-            
+
+            if (sock == null || !sock.Connected)
+            {
+                MessageBox.Show("No Robot is connected!");
+                return;
+            }
             sock.Send(arr2);
         }
         #endregion
@@ -624,9 +638,6 @@ namespace WiFi
             // within the default 0 to 100 range.
             heart_beat_counter_10ms += 10;
             progressBar_status.Value = heart_beat_counter_10ms;
-            // This posts another asynchronous receive on the socket. The returned buffer is filled
-            // later by the callback, not by this call.
-            byte[] received_data = Receive(sock);
             System.Windows.Forms.Application.DoEvents();
 
             if (heart_beat_counter_10ms > 99)
@@ -839,16 +850,16 @@ namespace WiFi
                 #endregion
 
                 lbl_AuditStatus.Text = "Reading floor fiducial ...";
-                cameraReadFloor = ReadCamera(floorCamera: true);
+                cameraReadFloor = await ReadCamera(floorCamera: true);
                 if (cameraReadFloor == null)
                 {
                     MessageBox.Show("Can not read floor");
+                    btn_StartPodAudit.Enabled = true;
                     return;
                 }
 
-                // The robot is only moved when the floor camera reports a position other than the
-                // target. If it already stands on the pod, nothing in this block runs, so no log
-                // is written and the progress bar does not step.
+                // The robot is only moved, and the floor read again, when the floor camera reports
+                // a position other than the target. The pod is read, lifted and logged either way.
                 if ((Convert.ToInt32(cameraReadFloor["PosX"]) != podPosition.Key) || (Convert.ToInt32(cameraReadFloor["PosY"]) != podPosition.Value))
                 {
                     lbl_AuditStatus.Text = String.Format("Move to {0} , {1} location ...", podPosition.Key, podPosition.Value);
@@ -863,10 +874,93 @@ namespace WiFi
                     commandComplete = 0;
 
                     lbl_AuditStatus.Text = "Reading floor fiducial ...";
-                    cameraReadFloor = ReadCamera(floorCamera: true);
+                    cameraReadFloor = await ReadCamera(floorCamera: true);
                     if (cameraReadFloor == null)
                     {
                         MessageBox.Show("Can not read floor");
+                        btn_StartPodAudit.Enabled = true;
+                        return;
+                    }
+                }
+
+                log = new Dictionary<string, string>();
+                log.Add("PosX", cameraReadFloor["PosX"]);
+                log.Add("PosY", cameraReadFloor["PosY"]);
+                log.Add("FOffX", cameraReadFloor["OffX"]);
+                log.Add("FOffY", cameraReadFloor["OffY"]);
+                log.Add("FAngle", cameraReadFloor["Angle"]);
+                log.Add("PodID", "N/A");
+                log.Add("COffX", "N/A");
+                log.Add("COffY", "N/A");
+                log.Add("CAngle", "N/A");
+                LogCameraData(log, floor: true);
+
+                lbl_AuditStatus.Text = "Reading pod fiducial ...";
+                cameraReadPod = await ReadCamera(floorCamera: false);
+                if (cameraReadPod == null)
+                {
+                    log = new Dictionary<string, string>();
+                    log.Add("PosX", cameraReadFloor["PosX"]);
+                    log.Add("PosY", cameraReadFloor["PosY"]);
+                    log.Add("FOffX", cameraReadFloor["OffX"]);
+                    log.Add("FOffY", cameraReadFloor["OffY"]);
+                    log.Add("FAngle", cameraReadFloor["Angle"]);
+                    // A failed pod read is logged with zeros, so the CSV keeps one row per
+                    // attempt.
+                    log.Add("PodID", "0");
+                    log.Add("COffX", "0");
+                    log.Add("COffY", "0");
+                    log.Add("CAngle", "0");
+                    LogCameraData(log, floor: false);
+                }
+                else
+                {
+                    log = new Dictionary<string, string>();
+                    log.Add("PosX", cameraReadFloor["PosX"]);
+                    log.Add("PosY", cameraReadFloor["PosY"]);
+                    log.Add("FOffX", cameraReadFloor["OffX"]);
+                    log.Add("FOffY", cameraReadFloor["OffY"]);
+                    log.Add("FAngle", cameraReadFloor["Angle"]);
+                    log.Add("PodID", cameraReadPod["PodID"]);
+                    log.Add("COffX", cameraReadPod["OffX"]);
+                    log.Add("COffY", cameraReadPod["OffY"]);
+                    log.Add("CAngle", cameraReadPod["Angle"]);
+                    LogCameraData(log, floor: false);
+
+                    // Pod id 0 means no readable pod fiducial, and the whole audit stops.
+                    if(Convert.ToInt64(cameraReadPod["PodID"]) == 0)
+                    {
+                        MessageBox.Show("Can not read pod, check if bot is aligned to pod");
+                        btn_StartPodAudit.Enabled = true;
+                        return;
+                    }
+
+                    lbl_AuditStatus.Text = String.Format("Lifting Pod ID {0} ...", cameraReadPod["PodID"]);
+                    LiftThePod(Convert.ToInt64(cameraReadPod["PodID"]));
+                    cmdComplete = new TaskCompletionSource<bool>();
+                    await cmdComplete.Task;
+                    if (commandComplete != 0x01)
+                        MessageBox.Show(String.Format("lift pod {0} faild", Convert.ToInt64(cameraReadPod["PodID"])));
+
+                    commandComplete = 0;
+
+                    // Every pod is lifted and then lowered again before re-reading both
+                    // cameras, so the CSV records offsets before and after the lift.
+                    lbl_AuditStatus.Text = String.Format("Droping Pod ID {0} ...", cameraReadPod["PodID"]);
+                    DropThePod();
+                    cmdComplete = new TaskCompletionSource<bool>();
+                    await cmdComplete.Task;
+                    if (commandComplete != 0x01)
+                        MessageBox.Show(String.Format("drop pod {0} faild", Convert.ToInt64(cameraReadPod["PodID"])));
+
+                    commandComplete = 0;
+
+                    lbl_AuditStatus.Text = "Reading floor fiducial ...";
+                    cameraReadFloor = await ReadCamera(floorCamera: true);
+                    if (cameraReadFloor == null)
+                    {
+                        MessageBox.Show("Can not read floor");
+                        btn_StartPodAudit.Enabled = true;
                         return;
                     }
 
@@ -880,107 +974,29 @@ namespace WiFi
                     log.Add("COffX", "N/A");
                     log.Add("COffY", "N/A");
                     log.Add("CAngle", "N/A");
-                    LogCameraData(log, floor: true);
+                    LogCameraData(log, floor: true); 
 
-                    lbl_AuditStatus.Text = "Reading pod fiducial ...";
-                    cameraReadPod = ReadCamera(floorCamera: false);
+                    lbl_AuditStatus.Text = "Reading Pod fiducial ...";
+                    cameraReadPod = await ReadCamera(floorCamera: false);
+                    // A failed pod read is logged with zeros, as the first one is.
                     if (cameraReadPod == null)
-                    {
-                        log = new Dictionary<string, string>();
-                        log.Add("PosX", cameraReadFloor["PosX"]);
-                        log.Add("PosY", cameraReadFloor["PosY"]);
-                        log.Add("FOffX", cameraReadFloor["OffX"]);
-                        log.Add("FOffY", cameraReadFloor["OffY"]);
-                        log.Add("FAngle", cameraReadFloor["Angle"]);
-                        // A failed pod read is logged with zeros, so the CSV keeps one row per
-                        // attempt.
-                        log.Add("PodID", "0");
-                        log.Add("COffX", "0");
-                        log.Add("COffY", "0");
-                        log.Add("CAngle", "0");
-                        LogCameraData(log, floor: false);
-                    }
-                    else
-                    {
-                        log = new Dictionary<string, string>();
-                        log.Add("PosX", cameraReadFloor["PosX"]);
-                        log.Add("PosY", cameraReadFloor["PosY"]);
-                        log.Add("FOffX", cameraReadFloor["OffX"]);
-                        log.Add("FOffY", cameraReadFloor["OffY"]);
-                        log.Add("FAngle", cameraReadFloor["Angle"]);
-                        log.Add("PodID", cameraReadPod["PodID"]);
-                        log.Add("COffX", cameraReadPod["OffX"]);
-                        log.Add("COffY", cameraReadPod["OffY"]);
-                        log.Add("CAngle", cameraReadPod["Angle"]);
-                        LogCameraData(log, floor: false);
+                        cameraReadPod = new Dictionary<string, string> { { "PodID", "0" }, { "OffX", "0" }, { "OffY", "0" }, { "Angle", "0" } };
 
-                        // Pod id 0 means no readable pod fiducial, and the whole audit stops.
-                        if(Convert.ToInt32(cameraReadPod["PodID"]) == 0)
-                        {
-                            MessageBox.Show("Can not read pod, check if bot is aligned to pod");
-                            return;
-                        }
+                    log = new Dictionary<string, string>();
+                    log.Add("PosX", cameraReadFloor["PosX"]);
+                    log.Add("PosY", cameraReadFloor["PosY"]);
+                    log.Add("FOffX", cameraReadFloor["OffX"]);
+                    log.Add("FOffY", cameraReadFloor["OffY"]);
+                    log.Add("FAngle", cameraReadFloor["Angle"]);
+                    log.Add("PodID", cameraReadPod["PodID"]);
+                    log.Add("COffX", cameraReadPod["OffX"]);
+                    log.Add("COffY", cameraReadPod["OffY"]);
+                    log.Add("CAngle", cameraReadPod["Angle"]);
+                    LogCameraData(log, floor: false);
 
-                        lbl_AuditStatus.Text = String.Format("Lifting Pod ID {0} ...", cameraReadPod["PodID"]);
-                        LiftThePod(Convert.ToInt32(cameraReadPod["PodID"]));
-                        cmdComplete = new TaskCompletionSource<bool>();
-                        await cmdComplete.Task;
-                        if (commandComplete != 0x01)
-                            MessageBox.Show(String.Format("lift pod {0} faild", Convert.ToInt32(cameraReadPod["PodID"])));
-
-                        commandComplete = 0;
-
-                        // Every pod is lifted and then lowered again before re-reading both
-                        // cameras, so the CSV records offsets before and after the lift.
-                        lbl_AuditStatus.Text = String.Format("Droping Pod ID {0} ...", cameraReadPod["PodID"]);
-                        DropThePod();
-                        cmdComplete = new TaskCompletionSource<bool>();
-                        await cmdComplete.Task;
-                        if (commandComplete != 0x01)
-                            MessageBox.Show(String.Format("drop pod {0} faild", Convert.ToInt32(cameraReadPod["PodID"])));
-
-                        commandComplete = 0;
-
-                        lbl_AuditStatus.Text = "Reading floor fiducial ...";
-                        cameraReadFloor = ReadCamera(floorCamera: true);
-                        if (cameraReadFloor == null)
-                        {
-                            MessageBox.Show("Can not read floor");
-                            return;
-                        }
-
-                        log = new Dictionary<string, string>();
-                        log.Add("PosX", cameraReadFloor["PosX"]);
-                        log.Add("PosY", cameraReadFloor["PosY"]);
-                        log.Add("FOffX", cameraReadFloor["OffX"]);
-                        log.Add("FOffY", cameraReadFloor["OffY"]);
-                        log.Add("FAngle", cameraReadFloor["Angle"]);
-                        log.Add("PodID", "N/A");
-                        log.Add("COffX", "N/A");
-                        log.Add("COffY", "N/A");
-                        log.Add("CAngle", "N/A");
-                        LogCameraData(log, floor: true); 
-
-                        lbl_AuditStatus.Text = "Reading Pod fiducial ...";
-                        cameraReadPod = ReadCamera(floorCamera: false);
-
-                        log = new Dictionary<string, string>();
-                        log.Add("PosX", cameraReadFloor["PosX"]);
-                        log.Add("PosY", cameraReadFloor["PosY"]);
-                        log.Add("FOffX", cameraReadFloor["OffX"]);
-                        log.Add("FOffY", cameraReadFloor["OffY"]);
-                        log.Add("FAngle", cameraReadFloor["Angle"]);
-                        log.Add("PodID", cameraReadPod["PodID"]);
-                        log.Add("COffX", cameraReadPod["OffX"]);
-                        log.Add("COffY", cameraReadPod["OffY"]);
-                        log.Add("CAngle", cameraReadPod["Angle"]);
-                        LogCameraData(log, floor: false);
-
-                        commandComplete = 0;
-                        lbl_AuditStatus.Text = "";
-                        prg_Audit.PerformStep();
-                    }
-
+                    commandComplete = 0;
+                    lbl_AuditStatus.Text = "";
+                    prg_Audit.PerformStep();
                 }
             }
 
@@ -1123,7 +1139,7 @@ namespace WiFi
             SendCommand(command);           
         }
 
-        private async void LiftThePod(int podID)
+        private async void LiftThePod(Int64 podID)
         {
             // commandComplete is cleared before sending, so only a completion frame for this lift
             // sets it again.
@@ -1138,7 +1154,7 @@ namespace WiFi
         }
 
         #region ReadCamera
-        private Dictionary<string, string> ReadCamera(bool floorCamera)
+        private async Task<Dictionary<string, string>> ReadCamera(bool floorCamera)
         {
             Dictionary<string, string> data_motor = null;
             Dictionary<string, string> data_sensor = null;
@@ -1157,8 +1173,8 @@ namespace WiFi
 
             string cmd = globals.Packet(Command.SW_CAMERA_READ_INFO, cam_type.ToString("X2"));
 
-            // Up to 10 attempts of 2 s each, so up to about 20 s on the UI thread before null is
-            // returned.
+            // Up to 10 attempts of 2 s each, so up to about 20 s before null is returned. The UI
+            // thread runs on while each attempt waits.
             for (int i = 0; i < 10; i++)
             {
                 // A fresh buffer each attempt, so data from an earlier reply cannot satisfy this
@@ -1166,7 +1182,7 @@ namespace WiFi
                 camera_data = new byte[26];
                 CommDataReceived = false;
                 SendCommand(cmd);
-                Thread.Sleep(2000);
+                await Task.Delay(2000);
                 if (CommDataReceived)
                 {
                     CommDataReceived = false;                    

@@ -21,6 +21,8 @@ namespace RobotStandIn
         public byte Dir = 0, Status = 0, Battery = 95, Plate = 0, PodOrientation = 1, LastCompleted = 0;
         public ushort BotId = 1;
         public bool OdsTestMode = false;
+        /// <summary>A command byte the robot refuses (tests set it): result 1, and nothing changes.</summary>
+        public byte? Refuse = null;
         public readonly Dictionary<string, uint> Pods = new Dictionary<string, uint>();
         public readonly List<string> Printed = new List<string>();
 
@@ -166,8 +168,8 @@ namespace RobotStandIn
                         Send(s, Frame(0x2B, id, OdsTestMode ? new byte[] { 15, 1 } : new byte[] { 0, 0 }), true);
                         break;
                     default:
-                        Send(s, Frame(0xFF, id, new byte[] { 0, id }), true);
-                        Apply(cmd, id, payload);
+                        Send(s, Frame(0xFF, id, new byte[] { (byte)(cmd == Refuse ? 1 : 0), id }), true);
+                        if (cmd != Refuse) Apply(cmd, id, payload);
                         break;
                 }
             }

@@ -3,7 +3,9 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Windows.Forms;
+using RobotStandIn;
 using Xunit;
 
 namespace WiFi.Tests
@@ -31,19 +33,43 @@ namespace WiFi.Tests
             Ui.Type(form, "txt_StartPosition", start);
             Ui.Type(form, "txt_Left_Column", left);
             Ui.Type(form, "txt_Right_Column", right);
+            Stopwatch click = Stopwatch.StartNew();
             Ui.Click(form, "btn_StartPodAudit");
+            Assert.True(click.Elapsed.TotalSeconds < 1);   // the camera reads wait without holding the UI thread
             Assert.True(Ui.WaitFor(() => Ui.Text(form, "lbl_AuditStatus") == "done with the audit!", 120));
             return File.ReadAllLines(csv);
         }
 
         [Fact]
-        public void ConnectShowsStatusWithAGreenLink()
+        public void ConnectAfterARefusalShowsStatusWithAGreenLink()
         {
-            using (Form form = Connected())
+            using (Form form = Ui.ConnectLive("pod", refusedFirst: true))
             {
                 Assert.True(Ui.WaitFor(() => Ui.Get<RadioButton>(form, "rb_status").BackColor == Color.Green));
                 Assert.Equal("4", Ui.Text(form, "textBox_status_y"));
                 Assert.Equal("1 - North", Ui.Text(form, "textBox_status_pod_ori"));
+                Assert.Equal(1, Ui.CloseCountingPendingReads(form));   // the live ticks armed no reads of their own
+            }
+        }
+
+        [Fact]
+        public void FramesBackToBackInOneReadAreEachTaken()
+        {
+            using (Form form = Program.Forms(new[] { "pod" }).Single())
+            {
+                form.Show();
+                using (Socket robot = Ui.PlayRobot(form))
+                {
+                    // A failed reply, a completion and two replies for ids that nobody waits for, then
+                    // the camera's version, all in one read.
+                    byte[] version = new byte[16];
+                    new byte[] { 1, 0, 2, 0, 7 }.CopyTo(version, 0);
+                    Ui.SendLater(robot, 300, new[] {
+                        Robot.Frame(0xFF, 200, new byte[] { 1, 200 }), Robot.Frame(0xE6, 201, new byte[] { 201, 0, 0 }),
+                        Robot.Frame(0xFF, 202, new byte[] { 0, 202 }), Robot.Frame(0xFF, 203, new byte[] { 0, 203 }),
+                        Robot.Frame(0x18, 204, version) }.SelectMany(f => f).ToArray());
+                    Assert.Equal("Camera Version: 01 00 02 00 07", ReadCamera(form, "radioButton1"));
+                }
                 form.Close();
             }
         }
@@ -106,6 +132,8 @@ namespace WiFi.Tests
                 Assert.Equal("Invalid Data 0x7E", ReadCamera(form, "radioButton_camera_ceiling"));
                 Ui.Robot.X = 15;
                 Assert.Equal("CC: 44,0,0,0", ReadCamera(form, "radioButton_camera_ceiling"));
+                Ui.Robot.Pods["15,4"] = 3000000000;
+                Assert.Equal("CC: 3000000000,0,0,0", ReadCamera(form, "radioButton_camera_ceiling"));
                 form.Close();
             }
         }
@@ -153,11 +181,35 @@ namespace WiFi.Tests
         {
             using (Form form = Connected())
             {
+                Ui.Robot.X = 13; Ui.Robot.Y = 5;   // on pod 33, the first to visit
+                Ui.Robot.Pods["15,4"] = 3000000000;
                 var printed = Ui.Printed();
                 Ui.Check(form, "radioBtn_Upward");
                 Audit(form, "14,5", "13,5,33\r\n13,6,34", "15,4,44");
-                Assert.Equal(new[] { "21 00 00 00", "2C 00 00 00" }, Payloads(printed(), "0x67"));   // lift 33, then 44
+                Assert.Equal(new[] { "21 00 00 00", "00 5E D0 B2" }, Payloads(printed(), "0x67"));   // lift 33 in place, then 3000000000
+                Assert.Single(Payloads(printed(), "0x66"));
                 Assert.Equal("(2/2)", Ui.Text(form, "label_progress"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AuditGoesOnPastARefusedDropAndAFailedPodReadAndEndsUsableAtAPodReadAsZero()
+        {
+            using (Form form = Connected())
+            using (Timer boxes = Ui.CloseMessageBoxes())
+            {
+                Ui.Robot.Refuse = 0x68;   // the robot will not lower: the pod stays on the plate
+                string[] rows = Audit(form, "14,4", "", "15,4,44");
+                Assert.Equal(1, boxes.Tag);   // drop pod 44 faild
+                Assert.Equal("15,4,0,0,0,0,0,0,0", rows.Last());   // no pod left at the cell to read
+
+                Ui.Robot.Refuse = null;
+                Ui.Robot.Pods["15,5"] = 0;
+                Ui.Type(form, "txt_Right_Column", "15,5,0");
+                Ui.Click(form, "btn_StartPodAudit");
+                Assert.True(Ui.WaitFor(() => Ui.Get<Button>(form, "btn_StartPodAudit").Enabled, 30));
+                Assert.Equal(2, boxes.Tag);   // Can not read pod
                 form.Close();
             }
         }
@@ -199,6 +251,10 @@ namespace WiFi.Tests
                 new byte[] { 0, 0, 0, 0, 12, 34 }.CopyTo(frame, 11);
                 var ceiling = (Dictionary<string, string>)Ui.Call(form, "Update_ceiling_cam_data");
                 Assert.Equal(new[] { "1234", "10", "-10", "270" }, new[] { ceiling["PodID"], ceiling["OffX"], ceiling["OffY"], ceiling["Angle"] });
+
+                new byte[] { 1, 0, 0, 0, 0, 0 }.CopyTo(frame, 11);
+                ceiling = (Dictionary<string, string>)Ui.Call(form, "Update_ceiling_cam_data");
+                Assert.Equal("10000000000", ceiling["PodID"]);
 
                 frame[11] = 0x7E;
                 Assert.Null(Ui.Call(form, "Update_floor_cam_data"));

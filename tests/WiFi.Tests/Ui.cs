@@ -32,7 +32,7 @@ namespace WiFi.Tests
         public static void ResetRobot()
         {
             Robot.X = 14; Robot.Y = 4; Robot.Plate = 0; Robot.PodOnPlate = 0; Robot.PodOrientation = 1; Robot.Status = 0;
-            Robot.OdsTestMode = false;
+            Robot.OdsTestMode = false; Robot.Refuse = null;
             Robot.Pods.Clear();
             foreach (var pod in new Robot(PodsCsv).Pods) Robot.Pods.Add(pod.Key, pod.Value);
         }
@@ -76,14 +76,26 @@ namespace WiFi.Tests
         /// <summary>Lets the form handle what came in, as a user's pause between clicks does.</summary>
         public static void Pause() { WaitFor(() => false, 1); }
 
-        /// <summary>Opens the named form, types 127.0.0.1 and connects, as a user does.</summary>
-        public static Form Connect(string name)
+        /// <summary>
+        /// Opens the named form, types 127.0.0.1 and connects, as a user does; when asked, after a
+        /// first try at a port that refuses, which must show a message and leave Connect usable,
+        /// and a Send then, which must show that no robot is connected.
+        /// </summary>
+        public static Form Connect(string name, bool refusedFirst = false)
         {
             ResetRobot();
             System.Threading.Thread.Sleep(300);   // the last form's heartbeat thread ends
             Form form = Program.Forms(new[] { name }).Single();
             form.Show();
             Type(form, "textBox_ip", "127.0.0.1");
+            if (refusedFirst)
+                using (Timer boxes = CloseMessageBoxes())
+                {
+                    Type(form, "textBox_port", RefusedPort());
+                    Click(form, "button_socket_connect");
+                    Click(form, "button_socket_send");
+                    Xunit.Assert.Equal(2, boxes.Tag);
+                }
             Type(form, "textBox_port", "2096");
             Click(form, "button_socket_connect");
             return form;
@@ -124,9 +136,9 @@ namespace WiFi.Tests
         /// Connects a form with a Bot Status and waits for a few live ticks: each arms one more
         /// receive, as in a user's first seconds.
         /// </summary>
-        public static Form ConnectLive(string name)
+        public static Form ConnectLive(string name, bool refusedFirst = false)
         {
-            Form form = Connect(name);
+            Form form = Connect(name, refusedFirst);
             Xunit.Assert.True(WaitFor(() => Get<ProgressBar>(form, "progressBar_status").Value >= 30));
             Xunit.Assert.Equal("14", Text(form, "textBox_status_x"));
             return form;
@@ -146,6 +158,24 @@ namespace WiFi.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>
+        /// Closes the form and counts the reads it still had pending on its socket: each ends then
+        /// with an ObjectDisposedException, which the form prints.
+        /// </summary>
+        public static int CloseCountingPendingReads(Form form)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(printed);
+            try
+            {
+                form.Close();
+                System.Threading.Thread.Sleep(500);
+            }
+            finally { Console.SetOut(console); }
+            return printed.ToString().Split(new[] { "System.ObjectDisposedException" }, StringSplitOptions.None).Length - 1;
         }
 
         /// <summary>Lines the stand-in printed from now on, read when the returned function is called.</summary>
