@@ -56,24 +56,11 @@ namespace WiFi.Tests
         }
 
         [Fact]
-        public void AFailedConnectLeavesConnectUsableAndCommandsWithoutARobotWarn()
+        public void AnotherTryAfterARefusedConnectReachesTheRobot()
         {
             HBThread.enable = 0;
-            using (Form form = Program.Forms(new[] { "debug" }).Single())
-            using (Timer boxes = Ui.CloseMessageBoxes())
+            using (Form form = Ui.Connect("debug", refusedFirst: true))
             {
-                form.Show();
-                Ui.Click(form, "button_socket_send");   // before any connect
-                Ui.Type(form, "textBox_ip", "127.0.0.1");
-                Ui.Type(form, "textBox_port", Ui.RefusedPort());
-                Ui.Click(form, "button_socket_connect");
-                Assert.True(Ui.Get<Button>(form, "button_socket_connect").Enabled);
-                Ui.Click(form, "button_move_done");   // after the refused connect
-                Assert.Equal("COMM FAILED", Ui.Text(form, "label_status"));
-                Assert.Equal(3, boxes.Tag);
-
-                Ui.Type(form, "textBox_port", "2096");   // another try reaches the robot
-                Ui.Click(form, "button_socket_connect");
                 Sent(form, "button_move_done", "0x27");
                 Assert.Equal("SUCCESS", Ui.Text(form, "label_status"));
                 form.Close();

@@ -77,9 +77,9 @@ namespace WiFi.Tests
         public static void Pause() { WaitFor(() => false, 1); }
 
         /// <summary>
-        /// Opens the named form, types 127.0.0.1 and connects, as a user does; when asked, after a
-        /// first try at a port that refuses, which must show a message and leave Connect usable,
-        /// and a Send then, which must show that no robot is connected.
+        /// Opens the named form, types 127.0.0.1 and connects, as a user does. When asked, a Send
+        /// first, a try at a port that refuses and a Send again must each show a message, and
+        /// leave Connect usable.
         /// </summary>
         public static Form Connect(string name, bool refusedFirst = false)
         {
@@ -91,10 +91,11 @@ namespace WiFi.Tests
             if (refusedFirst)
                 using (Timer boxes = CloseMessageBoxes())
                 {
+                    Click(form, "button_socket_send");
                     Type(form, "textBox_port", RefusedPort());
                     Click(form, "button_socket_connect");
                     Click(form, "button_socket_send");
-                    Xunit.Assert.Equal(2, boxes.Tag);
+                    Xunit.Assert.Equal(3, boxes.Tag);
                 }
             Type(form, "textBox_port", "2096");
             Click(form, "button_socket_connect");
