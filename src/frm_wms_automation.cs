@@ -59,10 +59,6 @@ namespace WiFi
             IPAddress ip = IPAddress.Parse(textBox_ip.Text);
             IPEndPoint remoteEP = new IPEndPoint(ip, int.Parse(textBox_port.Text));
 
-            // The heartbeat thread is started with the IP before the socket connects, so it runs
-            // even if Connect fails.
-            hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
-            hbthread.Start((object)textBox_ip.Text);
             // Create a TCP/IP socket.
             
             try
@@ -74,16 +70,22 @@ namespace WiFi
             }
             catch (SocketException error)
             {
+                // The robot is unreachable: Connect stays usable for another try.
+                sock.Close();
                 MessageBox.Show(error.ToString());
+                return;
             }
             catch(ArgumentNullException error) 
             { 
                 MessageBox.Show(error.ToString()); 
             }
 
+            // The heartbeat thread is started with the IP once the socket has connected.
+            hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
+            hbthread.Start((object)textBox_ip.Text);
+
             button_socket_connect.Enabled = false;
-            // The first asynchronous read is armed here. Later reads are armed by the callback and
-            // by each timer tick.
+            // The first asynchronous read is armed here. Later reads are armed by the callback.
             byte[] receiveData = Receive(sock);
             HBThread.enable = (int)checkBox1_Heartbeat.CheckState;
             globals.g_user_ip = textBox_ip.Text;
@@ -125,8 +127,8 @@ namespace WiFi
                     // There might be more data, so store the data received so far.
                     state.sb.Append(Encoding.ASCII.GetString(state.buffer, 0, bytesRead));
                     // Receive is re-armed before decoding, so a new read is already pending while
-                    // this buffer is parsed. The same buffer object is reused by the next read.
-                    client.BeginReceive(state.buffer, 0, StateObject.BufferSize, 0, new AsyncCallback(ReceiveCallback), state);
+                    // this buffer is parsed. The next read gets a state and buffer of its own.
+                    Receive(client);
 
                     // Only a reply whose first byte is the 0xAA header and which is at least 10
                     // bytes long is decoded; anything else is kept only in the StringBuilder.
@@ -146,6 +148,8 @@ namespace WiFi
                             // heartbeat timer, which clears is_bot_connected on every tick. It is
                             // kept in CommBuffer for the Bot Status "Done" button.
                             case 0x07:      //response to status request
+                                // A status frame cut short in this read is not shown.
+                                if (bytesRead - buffer_idx < 32) break;
                                 byte[] sdata = new byte[32];
                                 System.Array.Copy(state.buffer, buffer_idx, sdata, 0, 32);
                                 System.Array.Copy(sdata, CommBuffer, 32);
@@ -157,7 +161,8 @@ namespace WiFi
                                 // Byte 9 of a command reply must be zero (success, which the
                                 // waiting buttons see as CommDataReceived), and byte 10 carries
                                 // the instance id being acknowledged. The 12-byte step is taken
-                                // only on a match.
+                                // only on a match. A failure for the awaited id never completes,
+                                // so it ends the route step's wait on the UI thread.
                                 if (state.buffer[buffer_idx + 9] == 0)
                                 {
                                     CommDataReceived = true;
@@ -167,6 +172,10 @@ namespace WiFi
                                         buffer_idx += 12;
                                     }
                                     display_cmd_response(state.buffer, bytesRead);
+                                }
+                                else if (state.buffer[buffer_idx + 10] == sent_instance_id)
+                                {
+                                    this.BeginInvoke(new Action(() => cmdComplete?.TrySetResult(false)));
                                 }
                                 break;
                             case 0xE6:      //camera response
@@ -384,7 +393,7 @@ namespace WiFi
                 byData.CopyTo(final_packet, 0);
                 final_packet[byData.Length] = CalCrc(byData, byData.Length);
                 
-                if (sock == null)
+                if (sock == null || !sock.Connected)
                 {
                     MessageBox.Show("No Robot is connected!");
                     return;
@@ -511,12 +520,12 @@ namespace WiFi
                 textBox_socket_rx.Text = "Invalid Data 0x7E";
                 return null;
             }
-            int pod_id = 0;
-            // The pod id is six bytes, each weighted by a power of 100 from 10^10 down to 10^0.
-            // Example: bytes 0,0,0,0,12,34 give 1234.
+            long pod_id = 0;
+            // The pod id is six bytes, each weighted by a power of 100 from 10^10 down to 10^0, so
+            // it needs 64 bits. Example: bytes 0,0,0,0,12,34 give 1234.
             for (int i = 0; i < 6; ++i)
             {
-                pod_id += (int)(camera_data[11 + i] * System.Math.Pow(10, (10 - i * 2)));
+                pod_id += (long)(camera_data[11 + i] * System.Math.Pow(10, (10 - i * 2)));
             }
 
             Int16 offsetX = (Int16)(camera_data[17] * 256 + camera_data[18]);
@@ -563,8 +572,8 @@ namespace WiFi
             // byte-swapped 32-bit values, followed by acceleration, speed, deceleration and
             // safety-envelope bytes.
             cmd += Convert.ToByte(segments.Count).ToString("X2");
-            // Speed is sent in tenths: 1.0 becomes 10 and 2.5 becomes 25. Values above 25.5 do not
-            // fit a byte.
+            // Speed is sent in tenths: 1.0 becomes 10 and 2.5 becomes 25. Validation keeps it to
+            // 25.5, the most a byte holds.
             byte speed = (byte)(inputSpeed * 10);
             foreach (KeyValuePair<int, int> seg in segments)
                 cmd += globals.ReverseBytes(uint.Parse(seg.Key.ToString())).ToString("X8") +
@@ -590,7 +599,7 @@ namespace WiFi
             sent_instance_id = Convert.ToByte(command.Substring(12, 2), 16);
             SendCommand(command);
         }
-        private async void LiftThePod(int podID)
+        private async void LiftThePod(long podID)
         {
             commandComplete = 0;
             received_instance_id = 0;
@@ -618,9 +627,10 @@ namespace WiFi
             cameraReadFloor.Add("PosX", current_fdm_x.ToString());
             cameraReadFloor.Add("PosY", current_fdm_y.ToString());
             
-            // This check only warns; the run continues even if both coordinates differ.
-            if (cameraReadFloor["PosX"] != dataGridView1.Rows[0].Cells[0].Value.ToString() && cameraReadFloor["PosY"] != dataGridView1.Rows[0].Cells[1].Value.ToString())
-                MessageBox.Show(string.Format( "Can not move to ({0},{1}) from ({2},{3})", dataGridView1.Rows[0].Cells[0].Value.ToString(), dataGridView1.Rows[0].Cells[1].Value.ToString(), cameraReadFloor["PosX"], cameraReadFloor["PosY"]));
+            // This check only warns; the run continues even if both coordinates differ. An empty
+            // cell is left for the validation below to report.
+            if (cameraReadFloor["PosX"] != dataGridView1.Rows[0].Cells[0].Value?.ToString() && cameraReadFloor["PosY"] != dataGridView1.Rows[0].Cells[1].Value?.ToString())
+                MessageBox.Show(string.Format( "Can not move to ({0},{1}) from ({2},{3})", dataGridView1.Rows[0].Cells[0].Value?.ToString(), dataGridView1.Rows[0].Cells[1].Value?.ToString(), cameraReadFloor["PosX"], cameraReadFloor["PosY"]));
 
             //validation            
             for (int i = 0; i < dataGridView1.RowCount; i++)
@@ -645,7 +655,8 @@ namespace WiFi
                     MessageBox.Show(string.Format("Can not move to ({0},{1}) from ({2},{3})", dataGridView1.Rows[i].Cells[0].Value.ToString(), dataGridView1.Rows[i].Cells[1].Value.ToString(), dataGridView1.Rows[i-1].Cells[0].Value.ToString(), dataGridView1.Rows[i - 1].Cells[1].Value.ToString()));
 
                 double temp1;
-                if ((dataGridView1.Rows[i].Cells[2].Value == null) || !double.TryParse(dataGridView1.Rows[i].Cells[2].Value.ToString(), out temp1))
+                // The speed goes in tenths in one byte, so 25.5 is the most it can be.
+                if ((dataGridView1.Rows[i].Cells[2].Value == null) || !double.TryParse(dataGridView1.Rows[i].Cells[2].Value.ToString(), out temp1) || temp1 > 25.5)
                 {
                     MessageBox.Show("Row " + i.ToString() + "  Speed value is not valid");
                     return;
@@ -693,14 +704,19 @@ namespace WiFi
                     }
                 }
             }
-            int repeat = Convert.ToInt32(txt_Repeat.Text);
+            int repeat;
+            if (!int.TryParse(txt_Repeat.Text, out repeat))
+            {
+                MessageBox.Show("Repeat value is not valid");
+                return;
+            }
             int loop_counter = 0;
-            // Each pass runs all rows in order. Stop is checked only between passes, so a pass in
-            // progress always finishes.
+            // Each pass runs all rows in order. Stop ends the run before the next row or pod
+            // command, and a step's wait at once.
             while (repeat > 0 && !stopTheLoop)
             {
                 loop_counter++;
-                for (int i = 0; i < dataGridView1.RowCount; i++)
+                for (int i = 0; i < dataGridView1.RowCount && !stopTheLoop; i++)
                 {
                     cameraReadFloor.Clear();
                     cameraReadPod = null;
@@ -721,14 +737,15 @@ namespace WiFi
                         List<KeyValuePair<int, int>> segments = GetSegments(Convert.ToInt32(cameraReadFloor["PosX"]), Convert.ToInt32(cameraReadFloor["PosY"]), destX, destY);
                         MoveToLocation(segments, double.Parse(dataGridView1.Rows[i].Cells[2].Value.ToString()), dataGridView1.Rows[i].Cells[3].Value.ToString());
                         // The step waits until a status frame echoes the instance id;
-                        // AppendTextBox completes this task. No timeout is applied.
+                        // AppendTextBox completes this task. No timeout is applied: a failed
+                        // reply or Stop ends the wait.
                         cmdComplete = new TaskCompletionSource<bool>();
                         await cmdComplete.Task;
                         if (commandComplete != 1)
                             MessageBox.Show(string.Format("Move to {0} , {1} location faild", destX, destY));
                         commandComplete = 0;
                     }
-                    if (dataGridView1.Rows[i].Cells[4].Value.ToString() != "None")
+                    if (dataGridView1.Rows[i].Cells[4].Value.ToString() != "None" && !stopTheLoop)
                     {
                         byte rotate_dir = 0;
                         switch (dataGridView1.Rows[i].Cells[4].Value.ToString())
@@ -748,11 +765,11 @@ namespace WiFi
                                     }
                                 }
 
-                                LiftThePod(Convert.ToInt32(cameraReadPod["PodID"]));
+                                LiftThePod(Convert.ToInt64(cameraReadPod["PodID"]));
                                 cmdComplete = new TaskCompletionSource<bool>();
                                 await cmdComplete.Task;
                                 if (commandComplete != 1)
-                                    MessageBox.Show(string.Format("lift pod {0} faild", Convert.ToInt32(cameraReadPod["PodID"])));
+                                    MessageBox.Show(string.Format("lift pod {0} faild", Convert.ToInt64(cameraReadPod["PodID"])));
                                 commandComplete = 0;
                                 break;
                             case "Drop POD":
@@ -763,7 +780,7 @@ namespace WiFi
                                 cmdComplete = new TaskCompletionSource<bool>();
                                 await cmdComplete.Task;
                                 if (commandComplete != 1)
-                                    MessageBox.Show(string.Format("drop pod {0} faild", Convert.ToInt32(cameraReadPod["PodID"])));
+                                    MessageBox.Show(string.Format("drop pod {0} faild", Convert.ToInt64(cameraReadPod?["PodID"])));
                                 commandComplete = 0;
                                 break;
                             case "Rotate 90":
@@ -778,7 +795,7 @@ namespace WiFi
                                 cmdComplete = new TaskCompletionSource<bool>();
                                 await cmdComplete.Task;
                                 if (commandComplete != 1)
-                                    MessageBox.Show(string.Format("Rotate pod {0} faild", Convert.ToInt32(cameraReadPod["PodID"])));
+                                    MessageBox.Show(string.Format("Rotate pod {0} faild", Convert.ToInt64(cameraReadPod?["PodID"])));
                                 commandComplete = 0;
                                 break;
                             case "Rotate 180":
@@ -793,7 +810,7 @@ namespace WiFi
                                 cmdComplete = new TaskCompletionSource<bool>();
                                 await cmdComplete.Task;
                                 if (commandComplete != 1)
-                                    MessageBox.Show(string.Format("Rotate pod {0} faild", Convert.ToInt32(cameraReadPod["PodID"])));                                
+                                    MessageBox.Show(string.Format("Rotate pod {0} faild", Convert.ToInt64(cameraReadPod?["PodID"])));                                
                                 commandComplete = 0;
                                 break;
                         }
@@ -968,9 +985,6 @@ namespace WiFi
             heart_beat_counter_10ms += 10;
             progressBar_status.Value = heart_beat_counter_10ms;
 
-            // An extra read is armed on each live tick, on top of the one the callback re-arms.
-            byte[] receiveData = Receive(sock);
-            
             Application.DoEvents();
             if (heart_beat_counter_10ms > 99)
             {
@@ -1261,6 +1275,8 @@ namespace WiFi
         private void btn_StopTheLoop_Click(object sender, EventArgs e)
         {
             stopTheLoop = true;
+            // A step still waiting for its completion ends now, as not completed.
+            cmdComplete?.TrySetResult(false);
         }
 
         private void checkBox1_Heartbeat_CheckedChanged(object sender, EventArgs e)

@@ -76,16 +76,12 @@ namespace WiFi.Tests
                 form.Show();
                 using (Socket robot = Ui.PlayRobot(form))
                 {
-                    // Two replies back to back while the UI thread is busy: each line shows its own.
-                    byte[] first = Robot.Frame(0xFF, 1, new byte[] { 0, 1 }), second = Robot.Frame(0xFF, 2, new byte[] { 0, 2 });
-                    robot.Send(first);
-                    System.Threading.Thread.Sleep(300);
-                    robot.Send(second);
-                    System.Threading.Thread.Sleep(300);
+                    // Each line shows its own reply.
+                    string[] replies = Ui.TwoRepliesWhileBusy(robot);
                     Assert.True(Ui.WaitFor(() => ((frm_debug)form).MessageCounter == 2));
                     string[] lines = Ui.Text(form, "textBox_socket_rx").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-                    Assert.EndsWith(Hex(first) + "  | CRC: OK", lines[0]);
-                    Assert.EndsWith(Hex(second) + "  | CRC: OK", lines[1]);
+                    Assert.EndsWith(replies[0] + "  | CRC: OK", lines[0]);
+                    Assert.EndsWith(replies[1] + "  | CRC: OK", lines[1]);
 
                     // Those replies came before MOV was sent, and MOV gets none.
                     Ui.Click(form, "button_move_done");
@@ -101,8 +97,6 @@ namespace WiFi.Tests
                 form.Close();
             }
         }
-
-        static string Hex(byte[] bytes) { return BitConverter.ToString(bytes).Replace("-", " "); }
 
         [Fact]
         public void MoveSendsSpeedAndDistanceInTenThousandthsLittleEndian()

@@ -118,6 +118,20 @@ namespace WiFi.Tests
             return robot;
         }
 
+        /// <summary>
+        /// The played robot sends two replies back to back while the UI thread is busy; returns
+        /// them in hex, as the logs show them.
+        /// </summary>
+        public static string[] TwoRepliesWhileBusy(Socket robot)
+        {
+            byte[] first = Robot.Frame(0xFF, 1, new byte[] { 0, 1 }), second = Robot.Frame(0xFF, 2, new byte[] { 0, 2 });
+            robot.Send(first);
+            System.Threading.Thread.Sleep(300);
+            robot.Send(second);
+            System.Threading.Thread.Sleep(1500);   // time for the pool to take the second
+            return new[] { first, second }.Select(f => BitConverter.ToString(f).Replace("-", " ")).ToArray();
+        }
+
         /// <summary>Sends from the played robot after a while, as the UI thread waits in a click.</summary>
         public static void SendLater(Socket robot, int milliseconds, byte[] bytes)
         {

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,9 +27,9 @@ namespace WiFi.Tests
         }
 
         [Fact]
-        public void ConnectShowsStatusAndHeartbeatKeepsTheLinkGreen()
+        public void ConnectAfterARefusalShowsStatusAndHeartbeatKeepsTheLinkGreen()
         {
-            using (Form form = Connected())
+            using (Form form = Ui.ConnectLive("wms", refusedFirst: true))
             {
                 Assert.True(Ui.WaitFor(() => Ui.Get<RadioButton>(form, "rb_status").BackColor == Color.Green));
                 Assert.Equal("4", Ui.Text(form, "textBox_status_y"));
@@ -40,7 +41,7 @@ namespace WiFi.Tests
                 Ui.Get<CheckBox>(form, "checkBox1_Heartbeat").Checked = false;
                 Assert.True(Ui.WaitFor(() => Ui.Text(form, "textBox_status_x") == "-"));
                 Assert.Equal(Color.Red, Ui.Get<RadioButton>(form, "rb_status").BackColor);
-                form.Close();
+                Assert.Equal(1, Ui.CloseCountingPendingReads(form));   // the live ticks armed no reads of their own
             }
         }
 
@@ -71,6 +72,24 @@ namespace WiFi.Tests
                 Assert.Contains("<< cmd 0x2F id 0x05 payload 01", printed());
                 Ui.Click(form, "button_clear_textbox");
                 Assert.Equal("", Ui.Text(form, "textBox_socket_rx"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void RepliesBackToBackAreLoggedFromTheirOwnBytes()
+        {
+            using (Form form = Program.Forms(new[] { "wms" }).Single())
+            {
+                form.Show();
+                using (Socket robot = Ui.PlayRobot(form))
+                {
+                    string[] replies = Ui.TwoRepliesWhileBusy(robot);
+                    Assert.True(Ui.WaitFor(() => Ui.Get<TextBox>(form, "textBox_socket_rx").Lines.Length > 2));
+                    string[] lines = Ui.Get<TextBox>(form, "textBox_socket_rx").Lines; System.Console.Error.WriteLine("LOG: " + string.Join("|", lines) + " / " + string.Join("|", replies));
+                    Assert.EndsWith(">> " + replies[0] + " ", lines[0]);
+                    Assert.EndsWith(">> " + replies[1] + " ", lines[1]);
+                }
                 form.Close();
             }
         }
@@ -216,6 +235,30 @@ namespace WiFi.Tests
         }
 
         [Fact]
+        public void ARefusedMoveOrStopEndsTheStepThatWaits()
+        {
+            using (Form form = Connected())
+            using (Timer boxes = Ui.CloseMessageBoxes())
+            {
+                DataGridView grid = Route(form, new[] { "14", "5", "1.0", "0", "None" });
+                Ui.Robot.Refuse = 0x66;
+                Go(form);
+                Assert.Equal(1, boxes.Tag);   // Move to 14 , 5 location faild
+                Assert.Equal(4u, Ui.Robot.Y);
+
+                Ui.Robot.Refuse = null;
+                Ui.Get<CheckBox>(form, "checkBox1_Heartbeat").Checked = false;   // no status frame brings the completion
+                grid.Rows[0].Cells[4].Value = "Lift POD";
+                Ui.Click(form, "button_move_to");
+                Ui.Pause();
+                Ui.Click(form, "btn_StopTheLoop");
+                Assert.True(Ui.WaitFor(() => Ui.Text(form, "label_status") == "Cmd Completed.", 5));
+                Assert.Equal(2, boxes.Tag);   // the move not completed, and no lift after Stop
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void RouteRotateWrapsTheDirectionIntoOneToFour()
         {
             using (Form form = Connected())
@@ -258,6 +301,11 @@ namespace WiFi.Tests
             using (Form form = Connected())
             {
                 Ui.Click(form, "btn_ResetSegments");
+                using (Timer boxes = Ui.CloseMessageBoxes())
+                {
+                    Ui.Click(form, "button_move_to");   // X and Y still empty
+                    Assert.Equal(2, boxes.Tag);   // the position warning, then "Row 0  X value is not valid"
+                }
                 DataGridView grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 grid.Rows[0].Cells[0].Value = "14";
                 grid.Rows[0].Cells[1].Value = "5";
