@@ -128,7 +128,7 @@ namespace WiFi.Tests
             robot.Send(first);
             System.Threading.Thread.Sleep(300);
             robot.Send(second);
-            System.Threading.Thread.Sleep(1500);   // time for the pool to take the second
+            System.Threading.Thread.Sleep(1500);   // time for the second to be read while the first waits
             return new[] { first, second }.Select(f => BitConverter.ToString(f).Replace("-", " ")).ToArray();
         }
 
@@ -148,8 +148,8 @@ namespace WiFi.Tests
         }
 
         /// <summary>
-        /// Connects a form with a Bot Status and waits for a few live ticks: each arms one more
-        /// receive, as in a user's first seconds.
+        /// Connects a form with a Bot Status and waits for a few live ticks, as in a user's first
+        /// seconds.
         /// </summary>
         public static Form ConnectLive(string name, bool refusedFirst = false)
         {

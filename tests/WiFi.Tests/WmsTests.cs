@@ -86,7 +86,7 @@ namespace WiFi.Tests
                 {
                     string[] replies = Ui.TwoRepliesWhileBusy(robot);
                     Assert.True(Ui.WaitFor(() => Ui.Get<TextBox>(form, "textBox_socket_rx").Lines.Length > 2));
-                    string[] lines = Ui.Get<TextBox>(form, "textBox_socket_rx").Lines; System.Console.Error.WriteLine("LOG: " + string.Join("|", lines) + " / " + string.Join("|", replies));
+                    string[] lines = Ui.Get<TextBox>(form, "textBox_socket_rx").Lines;
                     Assert.EndsWith(">> " + replies[0] + " ", lines[0]);
                     Assert.EndsWith(">> " + replies[1] + " ", lines[1]);
                 }
