@@ -1183,6 +1183,8 @@ namespace WiFi
                 CommDataReceived = false;
                 SendCommand(cmd);
                 await Task.Delay(2000);
+                // A form closed meanwhile goes no further, as its audit's other waits never end.
+                if (IsDisposed) await Task.Delay(Timeout.Infinite);
                 if (CommDataReceived)
                 {
                     CommDataReceived = false;                    

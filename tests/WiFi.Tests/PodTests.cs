@@ -189,7 +189,14 @@ namespace WiFi.Tests
                 Assert.Equal(new[] { "21 00 00 00", "00 5E D0 B2" }, Payloads(printed(), "0x67"));   // lift 33 in place, then 3000000000
                 Assert.Single(Payloads(printed(), "0x66"));
                 Assert.Equal("(2/2)", Ui.Text(form, "label_progress"));
-                form.Close();
+
+                using (Timer boxes = Ui.CloseMessageBoxes())
+                {
+                    Ui.Click(form, "btn_StartPodAudit");
+                    form.Close();   // during the first camera read
+                    Ui.WaitFor(() => false, 3);
+                    Assert.Equal(0, boxes.Tag);
+                }
             }
         }
 
