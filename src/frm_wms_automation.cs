@@ -40,7 +40,7 @@ namespace WiFi
         bool stopTheLoop = false;
         string[] bot_dir = new string[] {"North", "East", "South", "West", "Invalid" };
         string[] pod_dir = new string[] { "Invalid", "North", "East", "South", "West" };
-        string[] Bot_statusAaray = new string[] { "Idle", "Charging", "Busy", "Fault", "ODS", "NoHeartbeat", "Unknown" };
+        string[] bot_status = new string[] { "Idle", "Charging", "Busy", "Fault", "ODS", "NoHeartbeat", "Unknown" };
         string[] tt_status = new string[] { "Lowered", "Lifted", "Unknown" };
         byte g_pod_dir = 0;
 
@@ -82,11 +82,11 @@ namespace WiFi
 
             // The heartbeat thread is started with the IP once the socket has connected.
             hbthread = new Thread(new ParameterizedThreadStart(HBThread.hbt));
-            hbthread.Start((object)textBox_ip.Text);
+            hbthread.Start(textBox_ip.Text);
 
             button_socket_connect.Enabled = false;
             // The first asynchronous read is armed here. Later reads are armed by the callback.
-            byte[] receiveData = Receive(sock);
+            Receive(sock);
             HBThread.enable = (int)checkBox1_Heartbeat.CheckState;
             globals.g_user_ip = textBox_ip.Text;
             timer_heart_beat.Enabled = true;
@@ -147,7 +147,7 @@ namespace WiFi
                             // A status frame is 32 bytes. It also marks the link alive for the
                             // heartbeat timer, which clears is_bot_connected on every tick. It is
                             // kept in CommBuffer for the Bot Status "Done" button.
-                            case 0x07:      //response to status request
+                            case (byte)Command.SW_STATUS:      //response to status request
                                 // A status frame cut short in this read is not shown.
                                 if (bytesRead - buffer_idx < 32) break;
                                 byte[] sdata = new byte[32];
@@ -157,7 +157,7 @@ namespace WiFi
                                 buffer_idx += 32;
                                 is_bot_connected = true;
                                 break;
-                            case 0xff:      //response to Command
+                            case (byte)Command.SW_INFORM_COMM_RESULT:      //response to Command
                                 // Byte 9 of a command reply must be zero (success, which the
                                 // waiting buttons see as CommDataReceived), and byte 10 carries
                                 // the instance id being acknowledged. The 12-byte step is taken
@@ -178,16 +178,16 @@ namespace WiFi
                                     this.BeginInvoke(new Action(() => cmdComplete?.TrySetResult(false)));
                                 }
                                 break;
-                            case 0xE6:      //camera response
-                                // Camera replies carry the instance id at byte 9 and are 13 bytes
-                                // long.
+                            case (byte)Command.SW_CMD_CMPL_SUCC:      //command complete
+                                // Command complete frames carry the instance id at byte 9 and
+                                // are 13 bytes long.
                                 if (state.buffer[buffer_idx + 9] == sent_instance_id)
                                 {
                                     buffer_idx += 13;
                                     display_cmd_response(state.buffer, bytesRead);
                                 }
                                 break;
-                            case 0x18:  //soft camera read
+                            case (byte)Command.SW_INFORM_CAMERA_INFO:  //soft camera read
                                 // The payload length is little-endian at offset 7, and the whole
                                 // frame is len + 10 bytes. It is copied only when it fits both
                                 // camera_data (26 bytes, so len up to 16) and the receive buffer.
@@ -300,7 +300,7 @@ namespace WiFi
                 textBox_status_status.Text = value[18].ToString() + " - ";
                 // Status codes 0-5 have names. Anything above 5 is mapped to index 6, "Unknown".
                 if (value[18] > 5) value[18] = 6;
-                textBox_status_status.Text += Bot_statusAaray[value[18]];
+                textBox_status_status.Text += bot_status[value[18]];
 
                 // On the first status frame after load, the charging target is pre-filled with the
                 // robot's current position and heading.
@@ -491,17 +491,16 @@ namespace WiFi
             field_y /= 10;
             // Offsets are big-endian 16-bit pixel values, centred on 640 (X) or 400 (Y) and scaled
             // by 0.1038. Example: 740 becomes 100, which becomes 10.
-            Int16 offsetX = (Int16)((UInt16)(camera_data[17]) * 256 + camera_data[18]);
+            Int16 offsetX = (Int16)(camera_data[17] * 256 + camera_data[18]);
             offsetX -= 640;
-            offsetX = (Int16)((double)offsetX * 0.1038);
-            Int16 offsetY = (Int16)((UInt16)(camera_data[19]) * 256 + camera_data[20]);
+            offsetX = (Int16)(offsetX * 0.1038);
+            Int16 offsetY = (Int16)(camera_data[19] * 256 + camera_data[20]);
             offsetY -= 400;
-            offsetY = (Int16)((double)offsetY * 0.1038);
+            offsetY = (Int16)(offsetY * 0.1038);
             UInt16 angle_uin = (UInt16)(camera_data[21] * 256 + camera_data[22]);
             // The angle is a fixed-point value with 12 fractional bits, converted by G. The result
             // is divided by 100 for display.
             double angle = (double)G.get_fliped_angle(G.fixed16_to_uint(angle_uin, 12)) / 100;
-            UInt16 windowMin = (UInt16)(camera_data[23] * 256 + camera_data[24]);
 
 
             Dictionary<string, string> readValue = new Dictionary<string, string>();
@@ -530,14 +529,13 @@ namespace WiFi
 
             Int16 offsetX = (Int16)(camera_data[17] * 256 + camera_data[18]);
             offsetX -= 640;
-            offsetX = (Int16)((double)offsetX * 0.1038);
+            offsetX = (Int16)(offsetX * 0.1038);
             Int16 offsetY = (Int16)(camera_data[19] * 256 + camera_data[20]);
             offsetY -= 400;
-            offsetY = (Int16)((double)offsetY * 0.1038);
+            offsetY = (Int16)(offsetY * 0.1038);
             UInt16 angle_uin = (UInt16)(camera_data[21] * 256 + camera_data[22]);
             double angle = (double)G.get_fliped_angle(G.fixed16_to_uint(angle_uin, 12)) / 100;
             Dictionary<string, string> readValue = new Dictionary<string, string>();
-            UInt16 windowMin = (UInt16)(camera_data[23] * 256 + camera_data[24]);
             readValue.Add("PodID",pod_id.ToString());
             readValue.Add("OffX", offsetX.ToString());
             readValue.Add("OffY", offsetY.ToString());
@@ -567,7 +565,7 @@ namespace WiFi
             commandComplete = 0;
             received_instance_id = 0;
             string cmd = "";
-            byte accAndDec = Convert.ToByte(0);
+            byte accAndDec = 0;
             // The payload starts with the segment count. Each segment is then X and Y as
             // byte-swapped 32-bit values, followed by acceleration, speed, deceleration and
             // safety-envelope bytes.
@@ -1088,8 +1086,8 @@ namespace WiFi
             {
                 int rowCnt = 0;
                 int columnCnt = br.ReadInt32();
-                int tempStr = br.ReadInt32();
-                for (int j = 0; j < tempStr; j++)
+                int savedRowCnt = br.ReadInt32();
+                for (int j = 0; j < savedRowCnt; j++)
                 {
                     dataGridView1.Rows.Add();
                     for (int i = 0; i < columnCnt; i++)
@@ -1211,8 +1209,8 @@ namespace WiFi
                 {
                     int rowCnt = 0;
                     int columnCnt = br.ReadInt32();
-                    int tempStr = br.ReadInt32();
-                    for (int j = 0; j < tempStr; j++)
+                    int savedRowCnt = br.ReadInt32();
+                    for (int j = 0; j < savedRowCnt; j++)
                     {
                         dataGridView1.Rows.Add();
                         for (int i = 0; i < columnCnt; i++)
