@@ -70,7 +70,7 @@ namespace WiFi
         }
         #endregion
 
-        #region frm_pad_Load
+        #region frm_pod_Load
         /// <summary>
         /// Initial IP text.
         /// </summary>
@@ -366,7 +366,7 @@ namespace WiFi
         }
         #endregion
 
-        #region used
+        #region CalCrc
         /// <summary>
         /// Calculates the CRC.
         /// </summary>
@@ -398,8 +398,8 @@ namespace WiFi
         #region button_read_camera_Click
         private void button_read_camera_Click(object sender, EventArgs e)
         {
-            Dictionary<string, string> data_motor = null;
-            Dictionary<string, string> data_sensor = null; 
+            Dictionary<string, string> floor_data = null;
+            Dictionary<string, string> ceiling_data = null; 
             byte cam_type = 0x00;
 
             if (radioButton_camera_floor.Checked)
@@ -429,15 +429,15 @@ namespace WiFi
                 label_status.Text = "SUCCESS";
                 if (cam_type == 0)
                 {
-                    data_motor = Update_floor_cam_data();
-                    if (data_motor != null)
-                        textBox_socket_rx.Text = "FC: " + data_motor["PosX"] + "," + data_motor["PosY"] + ", " + data_motor["OffX"] + ", " + data_motor["OffY"] + ", " + data_motor["Angle"];
+                    floor_data = Update_floor_cam_data();
+                    if (floor_data != null)
+                        textBox_socket_rx.Text = "FC: " + floor_data["PosX"] + "," + floor_data["PosY"] + ", " + floor_data["OffX"] + ", " + floor_data["OffY"] + ", " + floor_data["Angle"];
                 }
                 else if (cam_type == 1)
                 {
-                    data_sensor = Update_ceiling_cam_data();
-                    if (data_sensor != null)
-                        textBox_socket_rx.Text = "CC: " + data_sensor["PodID"] + "," + data_sensor["OffX"] + "," + data_sensor["OffY"] + "," + data_sensor["Angle"];
+                    ceiling_data = Update_ceiling_cam_data();
+                    if (ceiling_data != null)
+                        textBox_socket_rx.Text = "CC: " + ceiling_data["PodID"] + "," + ceiling_data["OffX"] + "," + ceiling_data["OffY"] + "," + ceiling_data["Angle"];
                 }
                 else if (cam_type == 2)
                 {
@@ -467,22 +467,22 @@ namespace WiFi
             }
 
             Int32 posX = 0;
-            Int32 value2 = 10000;
+            Int32 power = 10000;
             for (int i = 0; i < 3; i++)
             {
                 // Position is three bytes weighted 10000, 100 and 1, then divided by 10. For
                 // example, bytes 1, 23 and 45 give 10000 + 2300 + 45 = 12345, then 1234 after
                 // integer division.
-                posX += camera_data[11 + i] * value2;
-                value2 /= 100;
+                posX += camera_data[11 + i] * power;
+                power /= 100;
             }
             posX /= 10;
             Int32 posY = 0;
-            value2 = 10000;
+            power = 10000;
             for (int i = 0; i < 3; i++)
             {
-                posY += camera_data[14 + i] * value2;
-                value2 /= 100;
+                posY += camera_data[14 + i] * power;
+                power /= 100;
             }
             posY /= 10;
 
@@ -495,10 +495,9 @@ namespace WiFi
             offy -= 400;
             offy = (Int16)(offy * 0.1038);
 
-            UInt16 value1 = (UInt16)(camera_data[21] * 256 + camera_data[22]);
-            double angle = G.get_fliped_angle(G.fixed16_to_uint(value1, 12)) / 100;
+            UInt16 angle_uin = (UInt16)(camera_data[21] * 256 + camera_data[22]);
+            double angle = G.get_fliped_angle(G.fixed16_to_uint(angle_uin, 12)) / 100;
 
-            UInt16 reserved = (UInt16)(camera_data[23] * 256 + camera_data[24]);
 
             Dictionary<string, string> ret = new Dictionary<string, string>();
             ret.Add("PosX", posX.ToString());
@@ -537,9 +536,8 @@ namespace WiFi
             offy -= 400;
             offy = (Int16)(offy * 0.1038);
 
-            UInt16 value1 = (UInt16)(camera_data[21] * 256 + camera_data[22]);
-            double angle = G.get_fliped_angle(G.fixed16_to_uint(value1, 12)) / 100;
-            UInt16 reserved = (UInt16)(camera_data[23] * 256 + camera_data[24]);
+            UInt16 angle_uin = (UInt16)(camera_data[21] * 256 + camera_data[22]);
+            double angle = G.get_fliped_angle(G.fixed16_to_uint(angle_uin, 12)) / 100;
 
             Dictionary<string, string> ret = new Dictionary<string, string>();
             ret.Add("PodID", podID.ToString());
@@ -1156,8 +1154,8 @@ namespace WiFi
         #region ReadCamera
         private async Task<Dictionary<string, string>> ReadCamera(bool floorCamera)
         {
-            Dictionary<string, string> data_motor = null;
-            Dictionary<string, string> data_sensor = null;
+            Dictionary<string, string> floor_data = null;
+            Dictionary<string, string> ceiling_data = null;
             
 
             byte cam_type = 0x00;
@@ -1190,16 +1188,16 @@ namespace WiFi
                     CommDataReceived = false;                    
                     if (cam_type == 0)
                     {
-                        data_motor = Update_floor_cam_data();
+                        floor_data = Update_floor_cam_data();
 
-                        if (data_motor != null)
-                            return data_motor;
+                        if (floor_data != null)
+                            return floor_data;
                     }
                     else if (cam_type == 1)
                     {
-                        data_sensor = Update_ceiling_cam_data();
-                        if (data_sensor != null)
-                            return data_sensor;
+                        ceiling_data = Update_ceiling_cam_data();
+                        if (ceiling_data != null)
+                            return ceiling_data;
                     }
                     
                 }
