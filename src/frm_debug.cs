@@ -90,7 +90,7 @@ namespace WiFi
                 state.workSocket = client;
 
                 // Begin receiving the data from the remote device.
-                client.BeginReceive(state.buffer, 0, 1024, SocketFlags.None, new AsyncCallback(ReceiveCallback), state);
+                client.BeginReceive(state.buffer, 0, StateObject.BufferSize, SocketFlags.None, new AsyncCallback(ReceiveCallback), state);
             }
 
             catch (Exception e)
@@ -185,7 +185,7 @@ namespace WiFi
 			}
             // Frames whose second byte is 7 are still CRC-checked and copied below, but they are
             // never logged or counted.
-            if (value[1] != 7)
+            if (value[1] != (byte)Command.SW_STATUS)
             {
 	            textBox_socket_rx.Text += DateTime.Now.ToString("HH:mm:ss:fff") + ">> ";
 	            for (int i = 0; i < len; i++)
@@ -207,7 +207,7 @@ namespace WiFi
 
 	        var text = " | CRC: "; 
             text += (checksum == value[total]) ? "OK":"Mismatch";
-            if (value[1] != 7)
+            if (value[1] != (byte)Command.SW_STATUS)
             {
 	            textBox_socket_rx.Text += text;
 	            textBox_socket_rx.Text += "\r\n";
@@ -374,8 +374,8 @@ namespace WiFi
             if (radioButton_lift_up.Checked == true)
             {
                 byte dir = 1;
-                string texts = globals.ReverseBytes((UInt32)(UInt32.Parse(textBox_lift_rpm.Text))).ToString("X8") +
-                                    globals.ReverseBytes((UInt32)(UInt32.Parse(textBox_lift_steps.Text))).ToString("X8") +
+                string texts = globals.ReverseBytes(UInt32.Parse(textBox_lift_rpm.Text)).ToString("X8") +
+                                    globals.ReverseBytes(UInt32.Parse(textBox_lift_steps.Text)).ToString("X8") +
                                     dir.ToString("X2");
                 textBox_socket_tx.Text = globals.Packet(Command.SW_MOTOR_LIFT_UP, texts);
                 button_socket_send.PerformClick();
@@ -383,8 +383,8 @@ namespace WiFi
             if (radioButton_lift_down.Checked == true)
             {
                 byte dir = 0;
-                string texts = globals.ReverseBytes((UInt32)(UInt32.Parse(textBox_lift_rpm.Text))).ToString("X8") +
-                                    globals.ReverseBytes((UInt32)(UInt32.Parse(textBox_lift_steps.Text))).ToString("X8") +
+                string texts = globals.ReverseBytes(UInt32.Parse(textBox_lift_rpm.Text)).ToString("X8") +
+                                    globals.ReverseBytes(UInt32.Parse(textBox_lift_steps.Text)).ToString("X8") +
                                     dir.ToString("X2");
                 textBox_socket_tx.Text = globals.Packet(Command.SW_MOTOR_LIFT_DOWN, texts);
                 button_socket_send.PerformClick();
